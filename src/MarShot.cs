@@ -1,0 +1,57 @@
+using UnityEngine;
+
+public class marShot : MonoBehaviour
+{
+    private float time;
+    public float bulSpeed;
+    public float bulTime;
+
+    [Header("レベルアップするタイム")]
+    [SerializeField]
+    private float[] t = new float[20];
+
+    [Header("弾速度")]
+    [SerializeField]
+    private float[] bulletSpeed = new float[20];
+
+    [Header("発射間隔")]
+    [SerializeField]    
+    private float[] bulletTime = new float[20];
+
+    private bool inputFlag;
+
+    public int level;
+
+    /// <summary>
+    /// Advances one level per crossing of t[level]; the following tick applies that level's speed
+    /// and interval.
+    /// </summary>
+    void FixedUpdate()
+    {
+
+        if (Gamemanager.instance.gameState)
+        {
+            time += Time.deltaTime;
+
+            // level is never capped, so the tables need an entry beyond the last threshold
+            // crossed.
+            if (time > t[level] && !inputFlag)
+            {
+                level++;
+                inputFlag = true;
+            }
+            else
+            {
+                inputFlag = false;
+                ShotLevel();                
+            }
+        }
+        Debug.Log(level);
+    }
+
+    void ShotLevel()
+    {
+        bulSpeed = bulletSpeed[level];
+        bulTime = bulletTime[level];
+    }
+}

@@ -1,0 +1,36 @@
+using UnityEngine;
+
+/// <summary>
+/// チェルシラの撃った弾に当たった時の動きの処理
+/// </summary>
+public class enemy05_shotFlag : MonoBehaviour
+{
+
+    private GameObject enemy05_shot;
+    private enemy05_shot shotScr;
+    private GameObject enemyObj;
+    private enemy05_move enemyScr;
+    void Start()
+    {
+        enemy05_shot = GameObject.Find("Enemy_bullet");
+        shotScr = enemy05_shot.GetComponent<enemy05_shot>();
+        enemyObj = GameObject.Find("Enemy");
+        enemyScr = enemyObj.GetComponent<enemy05_move>();
+    }
+    public void Sound()
+    {
+        shotScr.SmileClip();
+    }
+    public void SmileBomb()
+    {
+        shotScr.Smile();
+    }
+    /// <summary>
+    /// Clearing shotReadyFlag lets enemy05_move resume moving and counting time.
+    /// </summary>
+    public void MoveStart()
+    {
+        enemyScr.shotReadyFlag = false;
+    }
+   
+}

@@ -1,0 +1,32 @@
+using UnityEngine;
+
+public class partcleSet : MonoBehaviour{
+    [SerializeField] private ParticleSystem particle;
+
+    GameObject parFlagObj;
+    enemy08_shot parFlagScr;
+    [SerializeField] float stopTime = 1f;
+
+    void Awake(){
+        particle.Stop();
+        parFlagObj = GameObject.Find("Enemy_bullet");
+        parFlagScr = parFlagObj.GetComponent<enemy08_shot>();
+    }
+    void Start(){
+    }
+
+    /// <summary>
+    /// Runs every physics step while parFlag is set. Stop clears parFlag, and that ends the replay.
+    /// </summary>
+    void FixedUpdate(){
+        if (parFlagScr.parFlag){
+            particle.Play();
+            Invoke("Stop",stopTime);
+        }
+    }
+
+    void Stop(){
+        particle.Stop();
+        parFlagScr.parFlag = false;
+    }
+}
