@@ -1,6 +1,4 @@
-using RadicalPlayer;
 using UnityEngine;
-using UsefulFuntions;
 
 public class bottleControll : MonoBehaviour
 {

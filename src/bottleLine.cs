@@ -1,4 +1,3 @@
-using RadicalPlayer;
 using UnityEngine;
 
 public class bottleLine : MonoBehaviour

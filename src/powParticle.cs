@@ -1,5 +1,4 @@
 using UnityEngine;
-using UsefulFuntions;
 
 public class powParticle : MonoBehaviour
 {

@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// below stays in the player build even though nothing calls these methods by name.
 	/// </summary>
 	[Preserve]
-	public  class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each stub names an operator as type, then op_ plus the operator name. Keep this naming

@@ -11,8 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// and invoker type they name, in ahead-of-time player builds where code cannot be generated at
 	/// runtime. The bodies are written for the compiler to see, not for their results.
 	/// </summary>
-	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		#region AESdata
 
