@@ -48,11 +48,11 @@ public class Gamemanager : MonoBehaviour
     public float xPosition = -6f;
 
     [Header("ボスの最大HP")]
-    public int[] maxBossLife = new int[6] { 100, 100, 100, 100, 100, 100 };
+    public int[] maxBossLife = new int[11] { 100, 100, 100, 100, 100, 100, 100, 100, 100, 100, 100 };
     [Header("ボスのHP")]
     public int bossLife;
     [Header("ボスがパワーアップするダメージ[最大HPを越えないように注意]")]
-    public int[] bossPowerUp = new int[6] { 30, 30, 30, 30, 30, 30 };
+    public int[] bossPowerUp = new int[11] { 30, 30, 30, 30, 30, 30, 30, 30, 30, 30, 30 };
     [Header("ボスダメージ後の無敵時間")]
     public float boss_D_time;
     [Header("ボスのダメージフラグ")]

@@ -61,12 +61,6 @@ public class SceneChange: MonoBehaviour
             SceneManager.LoadScene("Scenes/Stage" + Gamemanager.instance.stageCount);
         }
 
-        if (Gamemanager.instance.stageCount == 4){
-            this.ScoreChanger();
-        } else {
-            SceneManager.LoadScene("Scenes/Stage" + Gamemanager.instance.stageCount);
-        }
-
     }
 
     public void ScoreChanger() {

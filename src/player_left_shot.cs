@@ -64,7 +64,7 @@ public class player_left_shot : MonoBehaviour
                 }
 
                 //射撃可能＋ボス生存
-                if(Gamemanager.instance.shot_timer[Gamemanager.instance.player_index] <= time && readyShotFlag && Gamemanager.instance.bossLife>0)
+                if(Gamemanager.instance.shot_timer[0] <= time && readyShotFlag && Gamemanager.instance.bossLife>0)
                 {
                     // Reset so the interval counts from this shot.
                     time = 0;
@@ -73,7 +73,7 @@ public class player_left_shot : MonoBehaviour
                     //射撃エフェクトのメソッド
                     shotEffectScr.ShotEffe();
                     //弾の生成・方向・スピード設定
-                    Instantiate(bulletObject[bulletNumber], transform.position, Quaternion.identity).GetComponent<Rigidbody>().AddForce(transform.right * Gamemanager.instance.player_left_bullet_speed[Gamemanager.instance.player_index]);
+                    Instantiate(bulletObject[bulletNumber], transform.position, Quaternion.identity).GetComponent<Rigidbody>().AddForce(transform.right * Gamemanager.instance.player_left_bullet_speed[0]);
                     //弾のフィーバーゲージ増加量を減らす
                     Gamemanager.instance.remainingBullet -= 1;
                     //フィーバーゲージ溜まっていない
