@@ -155,9 +155,9 @@ public class Score : MonoBehaviour
         }
 
 
-        // Uses the same rule as the times: the save wins when it is nonzero and not above the
-        // current value. A lower survival wave in the save is therefore kept.
-        if (Gamemanager.instance.survivalCount >= rankFile.survivalWave && rankFile.survivalWave != 0)
+        // survivalCount counts the stages survived, so the higher one is the record: the save wins
+        // when it is nonzero and not below the current value.
+        if (Gamemanager.instance.survivalCount <= rankFile.survivalWave && rankFile.survivalWave != 0)
         {
             Gamemanager.instance.survivalCount = rankFile.survivalWave;
         }
@@ -284,6 +284,7 @@ public class Score : MonoBehaviour
             Gamemanager.instance.playerScore = 0;
             Gamemanager.instance.worldEndFlag = false;
             Gamemanager.instance.worldEndFlag2 = false;
+            Gamemanager.instance.survivalCount = 0;
             bossCount = 0;
 
             TimeReset();
