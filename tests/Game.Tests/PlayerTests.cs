@@ -234,6 +234,7 @@ public class PlayerTests : GameTest
         var flash = Layout.Get<SpriteRenderer>(face, "flashImage");
 
         Hit("sabBullet");
+        Assert.Equal(2, gm.playerLifePoint);
         Hit("Bullet");
         Assert.Equal(2, gm.playerLifePoint);
         var seen = Enumerable.Range(0, 15).Select(_ => { Host.Frame(); return flash.color; }).ToList();
