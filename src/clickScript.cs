@@ -86,11 +86,9 @@ public class clickScript : MonoBehaviour
 
             if (clickedGameObject != "sabBullet")
             {
-                // The marker moves to the previous placement before movePosition is updated to
-                // this one.
-                mmObj.transform.position = movePosition;
                 movePosition = Camera.main.ScreenToWorldPoint(clickPosition);
                 movePosition.z = 0;
+                mmObj.transform.position = movePosition;
                 audioSource.PlayOneShot(audioClip);
                 // The prefab is spawned at depth 10 in front of the camera.
                 Instantiate(Prefab, Camera.main.ScreenToWorldPoint(clickPosition), Prefab.transform.rotation);

@@ -54,7 +54,7 @@ public class opIntro : MonoBehaviour
             // gives 0.5 s.
             storyTextImage.color = Color.Lerp(Color.white, Color.clear, 3 * time / t);
             backImage.color = Color.Lerp(backColor, Color.clear, 3 * time / t);
-            if (time < 3 * t)
+            if (time > 3 * t)
             {
                 SceneManager.LoadScene("Title");
             }

@@ -63,7 +63,9 @@ namespace UnityEngine
     public class Renderer : Component
     {
         public bool enabled = true;
-        public bool isVisible => enabled && gameObject.activeInHierarchy;
+        // Seen when its position lies in the main camera's view (or when there is no camera).
+        public bool isVisible => enabled && gameObject.activeInHierarchy && (Camera.main == null || InView(Camera.main.WorldToScreenPoint(transform.position)));
+        static bool InView(Vector3 p) => p.x >= 0 && p.x <= Screen.width && p.y >= 0 && p.y <= Screen.height;
     }
 
     public class SpriteRenderer : Renderer
