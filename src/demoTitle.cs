@@ -189,8 +189,9 @@ public class demoTitle : MonoBehaviour //DemoTitleScene/Stage1です
 
     public void Update()
     {
-            // Forced every frame, so the demo keeps the cursor on start.
-            buttonCount = 1;
+            // Each frame starts from 0, so the 0 branch below runs unless this changes before the
+            // checks.
+            buttonCount = 0;
 
         // The main-menu highlight is driven only while neither the select nor the setting screen
         // is open.

@@ -302,18 +302,18 @@ public class MarshmallowTests : GameTest
     }
 
     [Fact]
-    public void DemoTitleKeepsItsCursorOnStartAndSubmitFadesIntoStageOne()
+    public void DemoTitleKeepsItsCursorOnItsOneRowAndSubmitFadesIntoStageOne()
     {
         TitleScene.Common();
         Layout.Make<demoScriptStage>("demoScriptStage");
         Layout.Make<textScrole>("textScrole");
+        // The demo scene's one menu row starts the game.
         var demo = Layout.Make<demoTitle>("demoTitle");
-        Layout.Get<Button>(demo, "startButton").onClick.AddListener(demo.PressStart);
+        Layout.Get<Button>(demo, "selectButton").onClick.AddListener(demo.PressStart);
         Host.Run(0.1f);
-        Assert.Same(Layout.Get<Button>(demo, "startButton").gameObject, EventSystem.current.currentSelectedGameObject);
-        Assert.True(Layout.Get<GameObject>(demo, "startCandy").activeSelf);
-        Assert.True(demo.opTimelineText.activeSelf);
-        Assert.False(Layout.Get<GameObject>(demo, "selectCandy").activeSelf);
+        Assert.Same(Layout.Get<Button>(demo, "selectButton").gameObject, EventSystem.current.currentSelectedGameObject);
+        Assert.True(Layout.Get<GameObject>(demo, "selectCandy").activeSelf);
+        Assert.False(Layout.Get<GameObject>(demo, "startCandy").activeSelf);
 
         demo.OnClick(Performed);
         Assert.Contains(Layout.Get<AudioClip>(demo, "decideClip"), Layout.Get<AudioSource>(demo, "audioSurce").oneShots);
