@@ -142,7 +142,8 @@ namespace UnityEngine
         internal override void OnCloned() { oneShots = new List<AudioClip>(); }
 
         public float time { get => position; set => position = value; }
-        public void Play() { isPlaying = clip != null; position = 0f; Host.Tick(this, Advance); }
+        // A stopped source starts from the time it was given (0 after Stop); a playing one restarts.
+        public void Play() { if (isPlaying) position = 0f; isPlaying = clip != null; Host.Tick(this, Advance); }
         public void Stop() { isPlaying = false; position = 0f; }
         public void Pause() => isPlaying = false;
         public void UnPause() { isPlaying = clip != null; Host.Tick(this, Advance); }
