@@ -12,8 +12,9 @@ using UnityEngine.SceneManagement;
 /// <summary>
 /// The start: lays out the title scene as Unity would load it, then runs frames and reads input from
 /// standard input, one word a line: up, down, left, right, submit, cancel (sent to the handlers that
-/// PlayerInput would call), key NAME (a legacy key press), wait SECONDS. After each line it prints
-/// what changed.
+/// PlayerInput would call), key NAME (a legacy key press), click NAME (a mouse click on a button),
+/// wait SECONDS, set FIELD VALUE (a Gamemanager field) and title (the title scene again). After each
+/// line it prints what changed; Application.Quit ends it.
 /// </summary>
 public static class Program
 {
@@ -47,11 +48,15 @@ public static class Program
                 case "submit": Button("OnClick"); break;
                 case "cancel": Button("OnCancel"); break;
                 case "key" when words.Length > 1 && Enum.TryParse(words[1], true, out KeyCode key): Host.Tap(key); break;
+                case "click" when words.Length > 1 && GameObject.Find(string.Join(" ", words.Skip(1)))?.GetComponent<UnityEngine.UI.Button>() is UnityEngine.UI.Button b: b.onClick.Invoke(); break;
+                case "set" when words.Length > 2 && Set(words[1], words[2]): break;
+                case "title": SceneManager.LoadScene(TitleScene.Name); break;
                 case "wait" when words.Length > 1 && float.TryParse(words[1], NumberStyles.Float, CultureInfo.InvariantCulture, out float s): Host.Run(s); break;
                 default: Console.WriteLine("  unknown input: " + line.Trim()); continue;
             }
             Host.Run(0.1f);
             Report();
+            if (Application.quitRequested) { Console.WriteLine("  Application.Quit: the game ends"); return; }
         }
     }
 
@@ -63,6 +68,14 @@ public static class Program
         Host.Frame();
         Host.Broadcast("OnSelect", Host.Context(InputActionPhase.Canceled, Vector2.zero));
         Host.Broadcast("InstOnOFF", Host.Context(InputActionPhase.Canceled, Vector2.zero));
+    }
+
+    // A Gamemanager field, as the stages that the example does not lay out would set it.
+    static bool Set(string field, string value)
+    {
+        try { typeof(Gamemanager).GetField(field).SetValue(Gamemanager.instance, Convert.ChangeType(value, typeof(Gamemanager).GetField(field).FieldType, CultureInfo.InvariantCulture)); }
+        catch (Exception) { return false; }
+        return true;
     }
 
     static void Button(string handler)

@@ -55,9 +55,29 @@ public static class TitleScene
         return go;
     }
 
+    static TextMeshProUGUI Text(string name, string text, Transform parent)
+    {
+        var go = new GameObject(name);
+        go.transform.SetParent(parent, false);
+        var tmp = go.AddComponent<TextMeshProUGUI>();
+        tmp.text = text;
+        return tmp;
+    }
+
+    // A main-menu button's label, named in the current language while selected (buttonNameChenge), and its ButtonUI.
+    static void Label(Button button, string jpn, string eng)
+    {
+        var name = button.gameObject.AddComponent<buttonNameChenge>();
+        Layout.Set(name, "textJpn", jpn);
+        Layout.Set(name, "textEng", eng);
+        Layout.Set(name, "textMeshPro", Text(button.name + "Label", button.name, button.transform));
+        Layout.Make<ButtonUI>(button.name + "UI", u => { Layout.Set(u, "buttonUI", button.gameObject); Layout.Set(u, "_eventSystem", EventSystem.current); Layout.Set(u, "bSizeX", 260); Layout.Set(u, "bSizeY", 60); }, button.transform);
+    }
+
     static Tips Tips(string name, int language, GameObject menu) => Layout.Make<Tips>(name, t =>
     {
         Layout.Set(t, "langFlag", language);
+        Layout.Set(t, "tipsText", Text(name + "Text", "", t.transform));
         t.tips = Enumerable.Range(1, 10).Select(i => "TIPS " + i).ToList();
     }, menu.transform);
 
@@ -113,7 +133,7 @@ public static class TitleScene
             Layout.Set(t, "bossSelectScr", boss);
             Layout.Set(t, "storyDelayTime", 1f);
             Layout.Set(t, "delayTime", 0.5f);
-            Layout.Set(t, "gallery", Layout.Make<gallery>("gallery", g => Layout.Set(g, "title", t)));
+            Layout.Set(t, "gallery", Layout.Make<gallery>("gallery", g => { Layout.Set(g, "title", t); Layout.Set(g, "galleryUI", Text("galleryUI", "GALLERY", g.transform).gameObject); }));
 
             var objects = new Dictionary<string, GameObject>
             {
@@ -154,11 +174,60 @@ public static class TitleScene
                 c.transform.SetParent(b.Value.transform, false);
                 Layout.Set(t, candy, c);
             }
+
+            // The rows' selection events (EventTrigger Select/Deselect) choose what left/right changes.
+            void Row(string button, UnityAction enter, UnityAction exit)
+            {
+                var events = buttons[button].gameObject.AddComponent<SelectEvents>();
+                events.enter = enter;
+                events.exit = exit;
+            }
+            Row("selSelectButton", boss.SelectEnter, boss.SelectExit);
+            Row("setLifeButton", set.LifeChangeEnter, set.LifeChangeExit);
+            Row("setBGMButton", set.BGMChangeEnter, set.BGMChangeExit);
+            Row("setBossLifeButton", set.BossLifeChangeEnter, set.BossLifeChangeExit);
+            Row("setDisplayButton", set.DisplayEnter, set.DisplayExit);
+            Row("setScreenButton", set.FullScreenEnter, set.FullScreenExit);
+            Row("setTipsButton", set.TipsEnter, set.TipsExit);
+            Row("setQuitButton", set.QuitGameEnter, set.QuitGameExit);
+            Row("exSurButton", survival.SurvivalEnter, survival.SurvivalExit);
+            Label(buttons["startButton"], "ゲームスタート", "GAME START");
+            Label(buttons["scoreButton"], "ランキング", "RANKING");
+            Label(buttons["settingButton"], "せってい", "SETTINGS");
         });
         Layout.Make<extraRecord>("extraRecord", e => Layout.Set(e, "titleScr", title), extraObj.transform);
-        Layout.Make<unlocked>("unlocked", u => Layout.Set(u, "score", score));
+        Layout.Make<unlocked>("unlocked", u =>
+        {
+            Layout.Set(u, "score", score);
+            foreach (var (field, text) in new[] { ("bossLifeUnlocked", "UNLOCKED: BOSS LIFE"), ("survivalUnlocked", "UNLOCKED: SURVIVAL, JUNKIE"), ("worldEndUnlocked", "UNLOCKED: WORLD'S END") })
+            {
+                GameObject notice = Text(field, text, u.transform).gameObject;
+                notice.SetActive(false);
+                Layout.Set(u, field, notice);
+            }
+        });
+        Layout.Make<nameChange>("settingName", n => { Layout.Set(n, "textEng", "SETTINGS"); Layout.Set(n, "textMeshPro", Text("settingTitle", "せってい", n.transform)); }, settingObj.transform);
+        Layout.Make<langChange>("extraName", l => { Layout.Set(l, "jpnText", Text("extraTitleJpn", "エクストラ", l.transform).gameObject); Layout.Set(l, "engText", Text("extraTitleEng", "EXTRA", l.transform).gameObject); }, extraObj.transform);
+
+        // Decorations: the spinning and swinging candies and one of the title images.
+        Layout.Make<Rotate>("candyRotate", r => { r.tag = "UI"; r.gameObject.AddComponent<SpriteRenderer>(); Layout.Set(r, "time", 2f); Layout.Set(r, "rotation", 0.1f); }, canvas);
+        Layout.Make<rotate>("candySpin", r => Layout.Set(r, "rotation", 1f), canvas);
+        Layout.Make<Swing>("candySwing", w => { Layout.Set(w, "time", 0.5f); Layout.Set(w, "position", 10f); }, canvas);
+        Layout.Make<spriteChange>("titleImage", c =>
+        {
+            Layout.Set(c, "SpriteImage", Enumerable.Range(1, 3).Select(i => Menu("titleImage" + i, c.transform, false)).ToArray());
+            Layout.Set(c, "n", 3);
+        }, canvas);
         Host.NameScene(Name);
         return title;
     }
 
+}
+
+/// <summary>An EventTrigger with Select and Deselect entries, as the scene puts on a menu row.</summary>
+public class SelectEvents : MonoBehaviour, ISelectHandler, IDeselectHandler
+{
+    public UnityAction enter, exit;
+    public void OnSelect(BaseEventData eventData) => enter?.Invoke();
+    public void OnDeselect(BaseEventData eventData) => exit?.Invoke();
 }

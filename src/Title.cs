@@ -234,6 +234,8 @@ public class Title : MonoBehaviour
 
     public void Update()
     {
+        time += Time.deltaTime;
+
         // When the language changes, the old language's objects are hidden before the references
         // are swapped. Otherwise they would stay visible next to the new ones.
         if (Gamemanager.instance.langCheckFlag)
@@ -800,8 +802,7 @@ public class Title : MonoBehaviour
 
     /// <summary>
     /// This is gated by time reaching noInputTime instead of PushButton. time is set to 2.5 in
-    /// Start and is not advanced here, so with the default 3.0 this stays closed unless time is
-    /// changed from outside.
+    /// Start and advances with the frames, so with the default 3.0 it opens half a second in.
     /// </summary>
     public void PressSelectStart()
     {

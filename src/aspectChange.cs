@@ -3,8 +3,6 @@ using TMPro;
 
 public class aspectChange : MonoBehaviour
 {
-    private bool inputFlag;
-
     [SerializeField] public int[] width;
     [SerializeField] public int[] height;
 
@@ -29,17 +27,9 @@ public class aspectChange : MonoBehaviour
     /// </summary>
     public void OnDisplayChangeUp()
     {
-        if (!inputFlag)
+        if (Gamemanager.instance.dSize < 8)
         {
-            if (Gamemanager.instance.dSize < 8)
-            {
-                Gamemanager.instance.dSize += 1;
-                inputFlag = true;
-            }
-        }
-        else
-        {
-            inputFlag = false;
+            Gamemanager.instance.dSize += 1;
         }
 
         //ディスプレイの数値変更
@@ -51,17 +41,9 @@ public class aspectChange : MonoBehaviour
     /// </summary>
     public void OnDisplayChangeDown()
     {
-        if (!inputFlag)
+        if (Gamemanager.instance.dSize > 0)
         {
-            if (Gamemanager.instance.dSize > 0)
-            {
-                Gamemanager.instance.dSize -= 1;
-                inputFlag = true;
-            }
-        }
-        else
-        {
-            inputFlag = false;
+            Gamemanager.instance.dSize -= 1;
         }
 
         Screen.SetResolution(width[Gamemanager.instance.dSize], height[Gamemanager.instance.dSize], Screen.fullScreen);

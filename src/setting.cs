@@ -18,7 +18,6 @@ public class setting : MonoBehaviour
     bool tipsFlag;
     bool quitFlag;
     bool displayFlag;
-    bool fullScreenFlag;
 
     [SerializeField] TextMeshProUGUI lifeText;
 
@@ -253,7 +252,7 @@ public class setting : MonoBehaviour
             leftScreenArrow.SetActive(false);
             return;
         }
-        else if (fullScreenFlag)
+        else if (screenFlag)
         {
             if (Screen.fullScreen)
             {

@@ -102,13 +102,14 @@ namespace UnityEngine
         public static void NameScene(string name) => SceneManager.Name(name);
 
         /// <summary>
-        /// Calls a handler by name on every running script that has it, with the given arguments, as
-        /// PlayerInput does for an action (OnSelect, OnClick, ...).
+        /// Calls a handler by name on every running script that has it taking the given arguments, as
+        /// PlayerInput does for an action (OnSelect, OnClick, ...); an OnSelect(BaseEventData) is no such handler.
         /// </summary>
         public static void Broadcast(string method, params object[] args)
         {
             foreach (Behaviour b in Running().ToList())
-                if (!b.destroyed && b.isActiveAndEnabled) Send(b, method, args);
+                if (!b.destroyed && b.isActiveAndEnabled && FindMethod(b.GetType(), method, args.Length) is MethodInfo m
+                    && m.GetParameters().Zip(args, (p, a) => a == null || p.ParameterType.IsInstanceOfType(a)).All(ok => ok)) Send(b, method, args);
         }
 
         // --- input ---
