@@ -124,7 +124,7 @@ public static class TitleScene
             Layout.Set(s, "norLife", 3);
             Layout.Set(s, "maxLife", 9);
         }, settingObj.transform);
-        var survival = Layout.Make<Survival>("Survival", s => Layout.Set(s, "surLife", 3), extraObj.transform);
+        var survival = Layout.Make<Survival>("Survival", s => Layout.Set(s, "surLife", 20), extraObj.transform);
 
         Title title = null;
         title = Layout.Make<Title>("Title", t =>
@@ -207,7 +207,7 @@ public static class TitleScene
             }
         });
         Layout.Make<nameChange>("settingName", n => { Layout.Set(n, "textEng", "SETTINGS"); Layout.Set(n, "textMeshPro", Text("settingTitle", "せってい", n.transform)); }, settingObj.transform);
-        Layout.Make<langChange>("extraName", l => { Layout.Set(l, "jpnText", Text("extraTitleJpn", "エクストラ", l.transform).gameObject); Layout.Set(l, "engText", Text("extraTitleEng", "EXTRA", l.transform).gameObject); }, extraObj.transform);
+        Layout.Make<langChange>("titleLogo", l => { Layout.Set(l, "jpnText", Text("titleLogoJpn", "キャンディ ボスラッシュ", l.transform).gameObject); Layout.Set(l, "engText", Text("titleLogoEng", "CANDY BOSS RUSH", l.transform).gameObject); }, canvas);
 
         // Decorations: the spinning and swinging candies and one of the title images.
         Layout.Make<Rotate>("candyRotate", r => { r.tag = "UI"; r.gameObject.AddComponent<SpriteRenderer>(); Layout.Set(r, "time", 2f); Layout.Set(r, "rotation", 0.1f); }, canvas);
