@@ -73,7 +73,8 @@ public static class Program
     // A Gamemanager field, as the stages that the example does not lay out would set it.
     static bool Set(string field, string value)
     {
-        try { typeof(Gamemanager).GetField(field).SetValue(Gamemanager.instance, Convert.ChangeType(value, typeof(Gamemanager).GetField(field).FieldType, CultureInfo.InvariantCulture)); }
+        FieldInfo f = typeof(Gamemanager).GetField(field);
+        try { f.SetValue(Gamemanager.instance, Convert.ChangeType(value, f.FieldType, CultureInfo.InvariantCulture)); }
         catch (Exception) { return false; }
         return true;
     }

@@ -8,8 +8,9 @@ using UnityEngine.UI;
 
 /// <summary>
 /// The host's part for the title scene: the objects its scripts look up (by name, field or
-/// EventSystem), their serialized values, and the buttons wired to Title's Press* methods as the
-/// scene wires them. The persistent Gamemanager and Fade come with it, as in the first scene.
+/// EventSystem), their serialized values, the buttons wired to Title's Press* methods and the
+/// sub-menu rows' selection events wired to their *Enter/*Exit methods as the scene wires them.
+/// The persistent Gamemanager and Fade come with it, as in the first scene.
 /// </summary>
 public static class TitleScene
 {
