@@ -208,7 +208,7 @@ public static class TitleScene
             }
         });
         Layout.Make<nameChange>("settingName", n => { Layout.Set(n, "textEng", "SETTINGS"); Layout.Set(n, "textMeshPro", Text("settingTitle", "せってい", n.transform)); }, settingObj.transform);
-        Layout.Make<langChange>("titleLogo", l => { Layout.Set(l, "jpnText", Text("titleLogoJpn", "キャンディ ボスラッシュ", l.transform).gameObject); Layout.Set(l, "engText", Text("titleLogoEng", "CANDY BOSS RUSH", l.transform).gameObject); }, canvas);
+        Layout.Make<langChange>("titleLogo", l => { Layout.Set(l, "jpnText", Text("titleLogoJpn", "タイトル", l.transform).gameObject); Layout.Set(l, "engText", Text("titleLogoEng", "TITLE", l.transform).gameObject); }, canvas);
 
         // Decorations: the spinning and swinging candies and one of the title images.
         Layout.Make<Rotate>("candyRotate", r => { r.tag = "UI"; r.gameObject.AddComponent<SpriteRenderer>(); Layout.Set(r, "time", 2f); Layout.Set(r, "rotation", 0.1f); }, canvas);
