@@ -123,10 +123,7 @@ public class enemy03_shot : MonoBehaviour
                         //普通の弾発射
                         GameObject enemybullets = Instantiate(enemyBulletObject, new Vector3(transform.position.x, transform.position.y + i * shotPos, transform.position.z), Quaternion.identity); //Instantiate(生成するオブジェクト,生成座標,生成する回転角)
                         Rigidbody rigEnemy = enemybullets.GetComponent<Rigidbody>();
-                        // The power-up branch still uses bulCount in the y term, not bulCountPow,
-                        // so with bulCountPow above bulCount later bullets get a y of zero or
-                        // opposite sign.
-                        rigEnemy.AddForce(num * new Vector3(i + shotAngle, bulCount - i, 0) * normalBulletSpeedPowerUp);
+                        rigEnemy.AddForce(num * new Vector3(i + shotAngle, bulCountPow - i, 0) * normalBulletSpeedPowerUp);
 
                         //カウントを増やす
                         i++;
