@@ -19,9 +19,9 @@ public class Boss1To5Tests : GameTest
     /// <summary>
     /// What a boss stage holds for these scripts: the Gamemanager (player alive, boss_D_time 0.5),
     /// LifeCarge, "EffectObject" (Slow), "displayFlash" (flashColor on an Image), "Player_left", and
-    /// the inactive "Enemy" at (6,0) with its hit box, damage script and effect, EnemyPoweUP (which
-    /// works through enemy_damage), "EnemyAnime" (sprite, Animator) and "Enemy_bullet" (ShotEffect)
-    /// in front of it. The caller adds the boss's own scripts and activates it.
+    /// the inactive "Enemy" at (6,0) with its hit box, damage effect, enemy_damage and EnemyPoweUP
+    /// (or only the given damage script), "EnemyAnime" (sprite, Animator) and "Enemy_bullet"
+    /// (ShotEffect) in front of it. The caller adds the boss's own scripts and activates it.
     /// </summary>
     static void Stage(int stage, Type damage = null)
     {
