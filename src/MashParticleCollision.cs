@@ -21,7 +21,7 @@ public class MashParticleCollision : MonoBehaviour
 
             if (other.gameObject.tag == "Enemy")
             {
-                other.GetComponent<enemy_damage>().EnemyDamage();
+                other.GetComponent<enemy06_damage>().EnemyDamage();
             }
 
             if (other.gameObject.tag == "Bullet")

@@ -421,13 +421,9 @@ public class enemy08_shot : MonoBehaviour
 		}
 		// After num[2] changes, it is checked against num[0] too; the loop exits only when num[2]
 		// differs from both.
-		while (this.num[1] == this.num[2])
+		while (this.num[1] == this.num[2] || this.num[0] == this.num[2])
 		{
 			this.num[2] = UnityEngine.Random.Range(0, 3);
-			if (this.num[0] != this.num[2])
-			{
-				break;
-			}
 		}
 	}
 

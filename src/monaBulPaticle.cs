@@ -32,7 +32,7 @@ public class monaBulPaticle : MonoBehaviour
         // Walks a fixed count of 14 children.
         for (int i = 0; i < 14; i++)
         {
-        transform.Find("eff_mona_par (i)").gameObject.SetActive(true);
+        transform.Find("eff_mona_par (" + i + ")").gameObject.SetActive(true);
         }
 
     }
@@ -40,7 +40,7 @@ public class monaBulPaticle : MonoBehaviour
     {
         for (int i = 0; i < 14; i++)
         {
-        transform.Find("eff_mona_par (i)").gameObject.SetActive(false);
+        transform.Find("eff_mona_par (" + i + ")").gameObject.SetActive(false);
         }
     }
 }

@@ -36,7 +36,7 @@ public class player_damage : MonoBehaviour
         {
             Damage();
         }
-        if(collision.gameObject.tag == "Mona_Bullet")
+        if(collision.gameObject.tag == "Mona_bullet")
         {
             Damage();
         }
