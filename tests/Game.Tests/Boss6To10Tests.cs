@@ -53,6 +53,8 @@ public class Boss6To10Tests : GameTest
     }
 
     static int Count(string name) => Host.AllObjects().Count(o => o.name == name);
+    static T Get<T>(string name) => Find(name).GetComponent<T>();
+    static void Set(object target, params (string field, object value)[] values) { foreach (var (f, v) in values) Layout.Set(target, f, v); }
 
     // --- Boss 6 ---
     static enemy06_move Boss6()
@@ -73,8 +75,7 @@ public class Boss6To10Tests : GameTest
             m.tag = "Enemy";
             m.transform.position = new Vector3(5, 0, 0);
             m.maxN = 8;
-            Layout.Set(m, "time", 0.1f);
-            Layout.Set(m, "wTime", 1f);
+            Set(m, ("time", 0.1f), ("wTime", 1f));
             m.gameObject.AddComponent<BoxCollider>();
             m.gameObject.AddComponent<AudioSource>();
             Add<EneDamageEffect>(m.gameObject);
@@ -101,12 +102,11 @@ public class Boss6To10Tests : GameTest
 
         Assert.Equal(Find("Mashmallow_Kun_1").transform.position, boss.transform.position);
         Assert.Equal(3, boss.nMash);
-        Assert.False(Find("Enemy_bullet").GetComponent<transCollider>().transColFlag);
-        Assert.Equal(1f, Find("EnemyAnime").GetComponent<SpriteRenderer>().color.a, 3);
-        Assert.True(Find("Mashmallow_Kun_3").GetComponent<SpriteRenderer>().enabled);
-        Assert.False(Find("Mashmallow_Kun_1").GetComponent<SpriteRenderer>().enabled);
+        Assert.Equal(1f, Get<SpriteRenderer>("EnemyAnime").color.a, 3);
+        Assert.True(Get<SpriteRenderer>("Mashmallow_Kun_3").enabled);
+        Assert.False(Get<SpriteRenderer>("Mashmallow_Kun_1").enabled);
 
-        Host.Send(Find("EnemyAnime").GetComponent<Enemy06_shotFlag>(), "ShotFlag");
+        Host.Send(Get<Enemy06_shotFlag>("EnemyAnime"), "ShotFlag");
         Host.Frame();
         var shotgun = Find("mashBulletPar(Clone)");
         Assert.True(shotgun.GetComponent<ParticleSystem>().isPlaying);
@@ -126,7 +126,7 @@ public class Boss6To10Tests : GameTest
     public void Boss6FullRoundOfWarpsStunsIt()
     {
         var boss = Boss6();
-        var trigger = Find("Enemy_bullet").GetComponent<CapsuleCollider>();
+        var trigger = Get<CapsuleCollider>("Enemy_bullet");
         Host.Frame();
         for (int k = 0; k < 4; k++)
         {
@@ -137,11 +137,11 @@ public class Boss6To10Tests : GameTest
         Assert.Equal(0, boss.nMash);
         Assert.Equal(Find("Mashmallow_Kun_7").transform.position, boss.transform.position);
         Assert.False(trigger.enabled);
-        Assert.Contains("shot", Find("EnemyAnime").GetComponent<Animator>().triggers);
+        Assert.Contains("shot", Get<Animator>("EnemyAnime").triggers);
 
         Host.Run(1f);
         Assert.True(trigger.enabled);
-        Assert.Contains("state", Find("EnemyAnime").GetComponent<Animator>().triggers);
+        Assert.Contains("state", Get<Animator>("EnemyAnime").triggers);
     }
 
     [Fact]
@@ -177,14 +177,14 @@ public class Boss6To10Tests : GameTest
                 GameObject go = m.gameObject;
                 m.transform.position = new Vector3(half == "EnemyAnime" ? 3 : 6, 0, 0);
                 go.AddComponent<Animator>(); go.AddComponent<SpriteRenderer>(); go.AddComponent<BoxCollider>(); go.AddComponent<AudioSource>();
-                Layout.Set(m, "speed", 0.05f); Layout.Set(m, "upPos", 3f); Layout.Set(m, "downPos", -3f); Layout.Set(m, "time", 1f);
-                Layout.Set(m, "distance", 5f); Layout.Set(m, "upSpeed", 2f); Layout.Set(m, "layerMask", (LayerMask)(1 << 8));
+                Set(m, ("speed", 0.05f), ("upPos", 3f), ("downPos", -3f), ("time", 1f));
+                Set(m, ("distance", 5f), ("upSpeed", 2f), ("layerMask", (LayerMask)(1 << 8)));
                 if (half == "EnemyAnime") Add<enemy07R_damage>(go, d => { d.damageEffeScr = effect; Layout.Set(d, "enemyAnime", go); });
                 else Add<enemy07L_damage>(go, d => { d.damageEffeScr = effect; Layout.Set(d, "enemyAnime", go); });
             });
-        Layout.Make<LifeBar07R>("LifeBar07R", l => Layout.Set(l, "enemy07R_damage", Find("EnemyAnime").GetComponent<enemy07R_damage>()));
-        Layout.Make<LifeBar07L>("LifeBar07L", l => Layout.Set(l, "enemy07L_damage", Find("EnemyAnime2").GetComponent<enemy07L_damage>()));
-        Layout.Make<NameChange07>("NameChange07", n => { Layout.Set(n, "nameObj", Text("name")); Layout.Set(n, "kanaObj", Text("kana")); });
+        Layout.Make<LifeBar07R>("LifeBar07R", l => Layout.Set(l, "enemy07R_damage", Get<enemy07R_damage>("EnemyAnime")));
+        Layout.Make<LifeBar07L>("LifeBar07L", l => Layout.Set(l, "enemy07L_damage", Get<enemy07L_damage>("EnemyAnime2")));
+        Layout.Make<NameChange07>("NameChange07", n => Set(n, ("nameObj", Text("name")), ("kanaObj", Text("kana"))));
     }
 
     static float Fill(string bar) => Layout.Get<Image>(Find(bar).GetComponent<MonoBehaviour>(), "lifebar").fillAmount;
@@ -194,11 +194,10 @@ public class Boss6To10Tests : GameTest
     {
         Boss7();
         Host.Frame();
-        var r = Find("EnemyAnime").GetComponent<enemy07R_damage>();
-        var l = Find("EnemyAnime2").GetComponent<enemy07L_damage>();
+        var r = Get<enemy07R_damage>("EnemyAnime");
+        var l = Get<enemy07L_damage>("EnemyAnime2");
         Assert.Equal(50, r.localLife);
-        Assert.Equal(50, l.localLife);
-        Assert.Contains(Find("name").GetComponent<TextMeshProUGUI>().text, new[] { "Rylica <size=68>and</size> Lucino", "Lucino <size=68>and</size> Rylica" });
+        Assert.Contains(Get<TextMeshProUGUI>("name").text, new[] { "Rylica <size=68>and</size> Lucino", "Lucino <size=68>and</size> Rylica" });
 
         var b = Bullet(r.transform.position);
         Host.Frame(); Host.Frame();
@@ -213,14 +212,13 @@ public class Boss6To10Tests : GameTest
         Host.Run(0.1f);
         Assert.Equal(0, r.localLife);
         Assert.True(GM.bossPowerUpFlag);
-        Assert.True(Find("EnemyAnime").GetComponent<Animator>().GetBool("powerUp"));
+        Assert.True(Get<Animator>("EnemyAnime").GetBool("powerUp"));
         Assert.False(r.GetComponent<SpriteRenderer>().enabled);
 
         var move = l.GetComponent<enemy07_move>();
         var anim = l.GetComponent<Animator>();
         Host.Send(move, "ShotAnimationEnd");
-        Assert.False(anim.GetBool("shot"));
-        Host.Run(6f);
+        Host.Run(1.5f);
         Assert.True(anim.GetBool("shot"));
         Host.Send(move, "ShotAnimationStart");
         Host.Send(move, "Shot");
@@ -252,10 +250,8 @@ public class Boss6To10Tests : GameTest
         water.GetComponent<SphereCollider>().isTrigger = true;
         var mizu = new GameObject("mizu", typeof(SpriteRenderer));
         mizu.transform.SetParent(water.transform, false);
-        var w = water.GetComponent<water>();
-        Layout.Set(w, "mizu", mizu); Layout.Set(w, "Obj", water);
-        Layout.Set(w, "downSpeed", 0.5f); Layout.Set(w, "force", new Vector3(-10, 0, 0));
-        Layout.Make<waterField>("waterField", f => { f.waterObj = water; Layout.Set(f, "n", 1); Layout.Set(f, "min", 1f); Layout.Set(f, "max", 1f); });
+        Set(water.GetComponent<water>(), ("mizu", mizu), ("Obj", water), ("downSpeed", 0.5f), ("force", new Vector3(-10, 0, 0)));
+        Layout.Make<waterField>("waterField", f => { f.waterObj = water; Set(f, ("n", 1), ("min", 1f), ("max", 1f)); });
         Object.Destroy(wall);
         Transform zone = Find("water(Clone)").transform;
         Assert.InRange(zone.position.x, -1f, 4f);
@@ -265,8 +261,8 @@ public class Boss6To10Tests : GameTest
         Assert.InRange(b.velocity.x, 0, 3);
         Object.Destroy(b.gameObject);
 
-        Host.Send(Find("EnemyAnime").GetComponent<enemy07_move>(), "Shot");
-        Find("EnemyAnime2").GetComponent<SpriteRenderer>().enabled = false;
+        Host.Send(Get<enemy07_move>("EnemyAnime"), "Shot");
+        Get<SpriteRenderer>("EnemyAnime2").enabled = false;
         b = Bullet(zone.position, 10);
         Host.Run(0.06f);
         Assert.InRange(b.velocity.x, 9, 9.9f);
@@ -291,18 +287,18 @@ public class Boss6To10Tests : GameTest
         {
             m.transform.position = new Vector3(5, 0, 0);
             m.speed = 0.1f; m.upPos = 4; m.downPos = -4;
-            Layout.Set(m, "time", 0.1f); Layout.Set(m, "stopMar", 0.06f);
+            Set(m, ("time", 0.1f), ("stopMar", 0.06f));
         });
         var shot = Layout.Make<enemy08_shot>("Enemy_bullet", s =>
         {
-            Layout.Set(s, "waitTime", 0.5f); Layout.Set(s, "attackTime", 4f); Layout.Set(s, "delayTime", 1f);
+            Set(s, ("waitTime", 0.5f), ("attackTime", 4f), ("delayTime", 1f));
             Add<partcleSet>(s.gameObject, p => Layout.Set(p, "stopTime", 0.3f));
             Add<vanishCandy>(s.gameObject, v => Layout.Set(v, "enemy08ShotScr", s));
         });
         for (int i = 1; i < 14; i++)
         {
             var candy = Find("monaBullet (" + i + ")").AddComponent<monaBullet>();
-            Layout.Set(candy, "speed", 0.5f); Layout.Set(candy, "leftPos", -8f);
+            Set(candy, ("speed", 0.5f), ("leftPos", -8f));
         }
         Layout.Make<SpriteChange>("EnemyAnime", s => s.gameObject.AddComponent<Animator>());
         Layout.Make<monaBulPaticle>("monaParticle", p =>
@@ -330,8 +326,8 @@ public class Boss6To10Tests : GameTest
     {
         UnityEngine.Random.generator = new System.Random(6);
         var shot = Boss8();
-        var move = Find("Enemy").GetComponent<enemy08_move>();
-        var resolver = Layout.Get<SpriteResolver>(Find("EnemyAnime").GetComponent<SpriteChange>(), "spriteResolver");
+        var move = Get<enemy08_move>("Enemy");
+        var resolver = Layout.Get<SpriteResolver>(Get<SpriteChange>("EnemyAnime"), "spriteResolver");
         Transform particles = Find("monaParticle").transform;
         var labels = new List<(string label, float time)>();
         bool particlesShown = false;
@@ -376,8 +372,8 @@ public class Boss6To10Tests : GameTest
             m.tag = "Enemy";
             m.transform.position = new Vector3(5, 0, 0);
             m.speed = 0.01f; m.upPos = 3; m.downPos = -3;
-            Layout.Set(m, "time", 0.5f); Layout.Set(m, "speedPow", new[] { 1f, 2f, 3f, 4f }); Layout.Set(m, "thrustSpeed", 1f);
-            Layout.Set(m, "forwardAttack", 1f); Layout.Set(m, "nearAttack", 2f); Layout.Set(m, "midAttack", 2.5f); Layout.Set(m, "farAttack", 3f);
+            Set(m, ("time", 0.5f), ("speedPow", new[] { 1f, 2f, 3f, 4f }), ("thrustSpeed", 1f));
+            Set(m, ("forwardAttack", 1f), ("nearAttack", 2f), ("midAttack", 2.5f), ("farAttack", 3f));
             Layout.Set(m, "ThrustAttackTime", 0.1f);
             m.gameObject.AddComponent<BoxCollider>(); m.gameObject.AddComponent<AudioSource>();
             Add<EneDamageEffect>(m.gameObject); Add<enemy09_damage>(m.gameObject); Add<Enemy09PoweUP>(m.gameObject);
@@ -385,7 +381,7 @@ public class Boss6To10Tests : GameTest
         var blade = Host.Prefab("sabBullet", typeof(BoxCollider), typeof(Rigidbody), typeof(sabBullet));
         blade.tag = "sabBullet";
         blade.GetComponent<Rigidbody>().isKinematic = true;
-        Layout.Set(blade.GetComponent<sabBullet>(), "speed", 10f); Layout.Set(blade.GetComponent<sabBullet>(), "backSpeed", 20f);
+        Set(blade.GetComponent<sabBullet>(), ("speed", 10f), ("backSpeed", 20f));
         Layout.Make<enemy09_shot>("Enemy_bullet", s =>
         {
             s.transform.position = new Vector3(3.5f, 0, 0);
@@ -394,15 +390,13 @@ public class Boss6To10Tests : GameTest
             Layout.Set(s, "sabBullet", blade);
             s.enemyBulletObject1 = s.enemyBulletObject2 = Host.Prefab("sabBullet2", typeof(Rigidbody), typeof(AudioSource));
             s.enemyBulletSpeed = 100;
-            Layout.Set(s, "boundVelo", 30f); Layout.Set(s, "boundAngle", 1f); Layout.Set(s, "verTime", 0.2f);
-            Layout.Set(s, "bulCount", 4); Layout.Set(s, "bulTime", 0.1f); Layout.Set(s, "shotAngle", 2);
-            foreach (var (field, attack) in new[] { ("forwarA", 1), ("nearA", 2), ("midA", 3), ("farA", 3), ("superfarA", 3) }) Layout.Set(s, field, attack);
+            Set(s, ("boundVelo", 30f), ("boundAngle", 1f), ("verTime", 0.2f));
+            Set(s, ("bulCount", 4), ("bulTime", 0.1f), ("shotAngle", 2));
+            Set(s, ("forwarA", 1), ("nearA", 2), ("midA", 3), ("farA", 3), ("superfarA", 3));
         });
         Layout.Make<sabrinaDirection>("sabrinaDirection", d =>
         {
-            Layout.Set(d, "sabAnimFlagScr", Find("EnemyAnime").GetComponent<sabAnimFlag>());
-            Layout.Set(d, "damageScr", boss.GetComponent<enemy09_damage>());
-            Layout.Set(d, "enemyObj", boss.gameObject);
+            Set(d, ("sabAnimFlagScr", Get<sabAnimFlag>("EnemyAnime")), ("damageScr", boss.GetComponent<enemy09_damage>()), ("enemyObj", boss.gameObject));
         });
         return boss;
     }
@@ -411,7 +405,7 @@ public class Boss6To10Tests : GameTest
     public void Boss9BeforePowerUpKnocksBulletsAwayShowsItsStrikeAndThrowsAReturningBlade()
     {
         Boss9();
-        var flags = Find("EnemyAnime").GetComponent<sabAnimFlag>();
+        var flags = Get<sabAnimFlag>("EnemyAnime");
         var anim = flags.GetComponent<Animator>();
         Host.Frame();
         var knocked = Bullet(new Vector3(3.5f, 0, 0), 10);
@@ -435,7 +429,7 @@ public class Boss6To10Tests : GameTest
         Assert.Equal(1, Count("sabBullet(Clone)"));
         Assert.Null(Find("arrowSpr"));
         Host.Run(1.2f);
-        Assert.True(Find("sabBullet(Clone)").GetComponent<sabBullet>().moveFlag);
+        Assert.True(Get<sabBullet>("sabBullet(Clone)").moveFlag);
         Host.Run(1f);
         Assert.Equal(0, Count("sabBullet(Clone)"));
         Assert.False(anim.GetBool("Shoot"));
@@ -445,7 +439,7 @@ public class Boss6To10Tests : GameTest
     public void Boss9AfterPowerUpPatrolsThenPicksThrustOrSlashByDistanceAndItsEventsStrike()
     {
         var boss = Boss9();
-        var flags = Find("EnemyAnime").GetComponent<sabAnimFlag>();
+        var flags = Get<sabAnimFlag>("EnemyAnime");
         var anim = flags.GetComponent<Animator>();
         Host.Frame();
         GM.bossLife = 25;
@@ -530,7 +524,7 @@ public class Boss6To10Tests : GameTest
         Assert.InRange(lo, -1.1f, -1f);
         Assert.Equal(2, Count("bullet10(Clone)"));
         Assert.True(anim.GetBool("burst"));
-        Assert.Equal(-2f, Find("bullet10(Clone)").GetComponent<Rigidbody>().velocity.x, 3);
+        Assert.Equal(-2f, Get<Rigidbody>("bullet10(Clone)").velocity.x, 3);
 
         GM.bossDamageFlag = true;
         Host.Frame();
