@@ -380,7 +380,7 @@ public class Boss6To10Tests : GameTest
         });
         var blade = Host.Prefab("sabBullet", typeof(BoxCollider), typeof(Rigidbody), typeof(sabBullet));
         blade.tag = "sabBullet";
-        blade.GetComponent<Rigidbody>().isKinematic = true;
+        blade.GetComponent<Rigidbody>().useGravity = false;
         Set(blade.GetComponent<sabBullet>(), ("speed", 10f), ("backSpeed", 20f));
         Layout.Make<enemy09_shot>("Enemy_bullet", s =>
         {
