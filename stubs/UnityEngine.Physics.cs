@@ -188,13 +188,15 @@ namespace UnityEngine
                     Collider a = all[i], b = all[j];
                     Rigidbody ra = a.attachedRigidbody, rb = b.attachedRigidbody;
                     if ((ra == null && rb == null) || ra == rb || !Overlap(a, b)) continue;
-                    now.Add((a, b));
                     if (!a.isTrigger && !b.isTrigger)
                     {
+                        // Solid contacts need a body that the physics moves, as in Unity.
                         bool aMoves = ra != null && !ra.isKinematic, bMoves = rb != null && !rb.isKinematic;
+                        if (!aMoves && !bMoves) continue;
                         if (aMoves && !bMoves) PushOut(a, b);
                         else if (bMoves && !aMoves) PushOut(b, a);
                     }
+                    now.Add((a, b));
                 }
             foreach (var pair in now) Raise(pair, contacts.Contains(pair) ? "Stay" : "Enter");
             foreach (var pair in contacts.Where(p => !now.Contains(p)).ToList()) Raise(pair, "Exit");
@@ -247,13 +249,15 @@ namespace UnityEngine
             Vector3 oc = ray.origin - c;
             float b = Vector3.Dot(oc, ray.direction), q = oc.sqrMagnitude - r * r, disc = b * b - q;
             if (disc < 0) return null;
-            if (q <= 0) return 0f;
+            if (q <= 0) return null;
             float t = -b - (float)Math.Sqrt(disc);
             return t < 0 ? (float?)null : t;
         }
 
         static float? RayBox(Ray ray, Bounds box)
         {
+            // A ray that starts inside a collider does not hit it, as in Unity.
+            if (box.min.x < ray.origin.x && ray.origin.x < box.max.x && box.min.y < ray.origin.y && ray.origin.y < box.max.y && box.min.z < ray.origin.z && ray.origin.z < box.max.z) return null;
             float tMin = 0, tMax = float.PositiveInfinity;
             float[] o = { ray.origin.x, ray.origin.y, ray.origin.z }, d = { ray.direction.x, ray.direction.y, ray.direction.z };
             float[] lo = { box.min.x, box.min.y, box.min.z }, hi = { box.max.x, box.max.y, box.max.z };

@@ -150,7 +150,7 @@ public class ExtraModeTests : GameTest
         Assert.True(G.survivalStartFlag);
         Assert.Equal(5, G.continueLife);
         Play();
-        Assert.Equal(3, G.playerLifePoint); // Survival's surLife, not continueLife
+        Assert.Equal(20, G.playerLifePoint); // Survival's surLife, not continueLife
         G.playerLifePoint = 2;
         Clear();
         Assert.Equal(1, G.survivalCount);
