@@ -42,8 +42,6 @@ namespace DG.Tweening
             onComplete?.Invoke();
             return false;
         }
-
-        public void Kill() => active = false;
     }
 
     public class Tweener : Tween { }

@@ -34,7 +34,7 @@ namespace UnityEngine
         public static readonly List<string> buildScenes = new List<string>();
         public static string dataPath = Path.Combine(AppContext.BaseDirectory, "Data");
 
-        internal class Invocation { public MonoBehaviour owner; public string method; public float due, repeat; }
+        internal class Invocation { public MonoBehaviour owner; public string method; public float due; }
 
         /// <summary>Forgets every object and all engine state, for a fresh start.</summary>
         public static void Reset()
@@ -157,7 +157,7 @@ namespace UnityEngine
                 {
                     b.started = true;
                     object r = Send(b, "Start");
-                    if (r is IEnumerator e && b is MonoBehaviour mb) StartCoroutine(mb, e, null);
+                    if (r is IEnumerator e && b is MonoBehaviour mb) StartCoroutine(mb, e);
                 }
         }
 
@@ -327,9 +327,9 @@ namespace UnityEngine
         }
 
         // --- coroutines and Invoke ---
-        internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine, string methodName)
+        internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)
         {
-            var co = new Coroutine { owner = owner, root = routine, methodName = methodName };
+            var co = new Coroutine { owner = owner };
             co.stack.Push(routine);
             coroutines.Add(co);
             Step(co);
@@ -385,7 +385,7 @@ namespace UnityEngine
             foreach (Invocation i in invokes.ToList())
             {
                 if (!invokes.Contains(i) || Time.time < i.due) continue;
-                if (i.repeat > 0) i.due += i.repeat; else invokes.Remove(i);
+                invokes.Remove(i);
                 if (!i.owner.destroyed) Call(() => FindMethod(i.owner.GetType(), i.method, 0)?.Invoke(i.owner, null));
             }
         }

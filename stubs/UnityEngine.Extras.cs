@@ -17,7 +17,6 @@ namespace UnityEngine.U2D.Animation
     {
         string category, label;
         public bool SetCategoryAndLabel(string category, string label) { this.category = category; this.label = label; return true; }
-        public string GetCategory() => category;
         public string GetLabel() => label;
     }
 }

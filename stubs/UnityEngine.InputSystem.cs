@@ -15,7 +15,6 @@ namespace UnityEngine.InputSystem
             public bool performed => phase == InputActionPhase.Performed;
             public bool canceled => phase == InputActionPhase.Canceled;
             public T ReadValue<T>() where T : struct => value is T t ? t : default;
-            public bool ReadValueAsButton() => value is bool b ? b : value is float f ? f > 0.5f : phase == InputActionPhase.Performed;
         }
     }
 }

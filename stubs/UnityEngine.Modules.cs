@@ -31,9 +31,7 @@ namespace UnityEngine
 
         public static bool GetKey(KeyCode k) => held.Contains(k);
         public static bool GetKeyDown(KeyCode k) => down.Contains(k);
-        public static bool GetKeyUp(KeyCode k) => up.Contains(k);
         public static bool anyKey => held.Count > 0;
-        public static bool anyKeyDown => down.Count > 0;
         public static bool GetMouseButton(int button) => held.Contains(KeyCode.Mouse0 + button);
         public static bool GetMouseButtonDown(int button) => down.Contains(KeyCode.Mouse0 + button);
         public static bool GetMouseButtonUp(int button) => up.Contains(KeyCode.Mouse0 + button);
@@ -72,7 +70,6 @@ namespace UnityEngine
     {
         public Color color = Color.white;
         public Sprite sprite;
-        public bool flipX, flipY;
     }
 
     public class Canvas : Behaviour { }
@@ -81,7 +78,6 @@ namespace UnityEngine
     {
         public enum Axis { Horizontal, Vertical }
         public Vector2 sizeDelta;
-        public Vector2 anchoredPosition { get => localPosition; set => localPosition = new Vector3(value.x, value.y, localPosition.z); }
         public void SetSizeWithCurrentAnchors(Axis axis, float size)
         {
             if (axis == Axis.Horizontal) sizeDelta.x = size; else sizeDelta.y = size;
@@ -103,15 +99,7 @@ namespace UnityEngine
         internal override void OnCloned() { parameters = new Dictionary<string, object>(parameters); triggers = new HashSet<string>(triggers); }
         public void SetBool(string name, bool value) => parameters[name] = value;
         public bool GetBool(string name) => parameters.TryGetValue(name, out object v) && (bool)v;
-        public void SetInteger(string name, int value) => parameters[name] = value;
-        public int GetInteger(string name) => parameters.TryGetValue(name, out object v) ? (int)v : 0;
-        public void SetFloat(string name, float value) => parameters[name] = value;
-        public float GetFloat(string name) => parameters.TryGetValue(name, out object v) ? (float)v : 0f;
         public void SetTrigger(string name) => triggers.Add(name);
-        public void ResetTrigger(string name) => triggers.Remove(name);
-        public void Play(string stateName) => state = stateName;
-        /// <summary>The last state passed to Play.</summary>
-        public string state;
     }
 
     public class ParticleSystem : Component
@@ -134,7 +122,7 @@ namespace UnityEngine
     {
         public AudioClip clip;
         public float volume = 1f, pitch = 1f;
-        public bool loop, playOnAwake = true, mute;
+        public bool loop, playOnAwake = true;
         float position;
         public bool isPlaying { get; private set; }
         /// <summary>Every clip passed to PlayOneShot, in order.</summary>
@@ -146,7 +134,6 @@ namespace UnityEngine
         public void Play() { if (isPlaying) position = 0f; isPlaying = clip != null; Host.Tick(this, Advance); }
         public void Stop() { isPlaying = false; position = 0f; }
         public void Pause() => isPlaying = false;
-        public void UnPause() { isPlaying = clip != null; Host.Tick(this, Advance); }
         public void PlayOneShot(AudioClip c) => oneShots.Add(c);
         public void PlayOneShot(AudioClip c, float volumeScale) => oneShots.Add(c);
 
@@ -175,7 +162,6 @@ namespace UnityEngine
         public int value;
         public static implicit operator int(LayerMask m) => m.value;
         public static implicit operator LayerMask(int v) => new LayerMask { value = v };
-        public static int GetMask(params string[] names) => -1;
     }
 
     public static class JsonUtility

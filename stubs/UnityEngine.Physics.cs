@@ -120,14 +120,13 @@ namespace UnityEngine
         public GameObject gameObject => collider.gameObject;
         public Transform transform => collider.transform;
         public Rigidbody rigidbody => collider.attachedRigidbody;
-        public Vector3 relativeVelocity { get; internal set; }
     }
 
     public struct Ray
     {
         public Vector3 origin, direction;
         public Ray(Vector3 origin, Vector3 direction) { this.origin = origin; this.direction = direction.normalized; }
-        public Vector3 GetPoint(float distance) => origin + direction * distance;
+        internal Vector3 GetPoint(float distance) => origin + direction * distance;
     }
 
     public struct RaycastHit
@@ -214,7 +213,7 @@ namespace UnityEngine
 
         static void Deliver(Collider self, Collider other, bool trigger, string phase)
         {
-            object arg = trigger ? (object)other : new Collision { collider = other, relativeVelocity = (other.attachedRigidbody?.velocity ?? Vector3.zero) - (self.attachedRigidbody?.velocity ?? Vector3.zero) };
+            object arg = trigger ? (object)other : new Collision { collider = other };
             var targets = self.gameObject.components.OfType<MonoBehaviour>().ToList();
             Rigidbody body = self.attachedRigidbody;
             if (body != null && body.gameObject != self.gameObject) targets.AddRange(body.gameObject.components.OfType<MonoBehaviour>());

@@ -10,7 +10,6 @@ namespace UnityEngine.SceneManagement
     public struct Scene
     {
         public string name { get; internal set; }
-        public int buildIndex => Host.buildScenes.IndexOf(name);
     }
 
     public static class SceneManager
@@ -43,8 +42,6 @@ namespace UnityEngine.Events
     {
         readonly System.Collections.Generic.List<UnityAction> listeners = new System.Collections.Generic.List<UnityAction>();
         public void AddListener(UnityAction call) => listeners.Add(call);
-        public void RemoveListener(UnityAction call) => listeners.Remove(call);
-        public void RemoveAllListeners() => listeners.Clear();
         public void Invoke() { foreach (UnityAction a in listeners.ToArray()) Host.Call(() => { a(); return null; }); }
     }
 }

@@ -21,7 +21,6 @@ namespace UnityEngine.UI
 
     public class Selectable : Behaviour
     {
-        public bool interactable = true;
         public virtual void Select()
         {
             if (EventSystem.current == null) return;
@@ -54,10 +53,7 @@ namespace UnityEngine.UI
 
 namespace UnityEngine.EventSystems
 {
-    public class BaseEventData
-    {
-        public GameObject selectedObject => EventSystem.current?.currentSelectedGameObject;
-    }
+    public class BaseEventData { }
 
     public interface IEventSystemHandler { }
     public interface ISelectHandler : IEventSystemHandler { void OnSelect(BaseEventData eventData); }

@@ -188,7 +188,7 @@ public class Boss1To5Tests : GameTest
     public void PowerUpRunsOnceWhenLifeFallsBelowTheStageThresholdPlus4PerClear()
     {
         Boss1();
-        var face = Add<enefaceChange>(enemy, f => { Layout.Set(f, "time", 0.1f); Layout.Set(f, "c1", Color.red); });
+        var face = Add<enefaceChange>(enemy, f => { Layout.Set(f, "time", 0.1f); Layout.Set(f, "c1", new Color(1, 0, 0)); });
         Gamemanager gm = Gamemanager.instance;
         gm.clearCount = 1;
         gm.bossLife = 34;
@@ -205,7 +205,7 @@ public class Boss1To5Tests : GameTest
         Assert.True(Find("displayFlash").GetComponent<Image>().color.a > 0.9f);
         var colors = new List<Color>();
         for (int f = 0; f < 80; f++) { Host.Frame(); colors.Add(faceImage.color); }
-        Assert.Contains(Color.red, colors);
+        Assert.Contains(new Color(1, 0, 0), colors);
         Assert.Contains(default(Color), colors);
         Assert.Equal(1f, Time.timeScale);
         Until(() => !gm.bossDamageFlag, 1.5f);

@@ -336,7 +336,7 @@ public class Boss6To10Tests : GameTest
             Host.Frame();
             string label = resolver.GetLabel();
             if (label != null && (labels.Count == 0 || labels[^1].label != label)) labels.Add((label, Time.time));
-            particlesShown |= particles.Cast<Transform>().All(t => t.gameObject.activeSelf);
+            particlesShown |= Enumerable.Range(0, particles.childCount).All(i => particles.GetChild(i).gameObject.activeSelf);
             if (labels.Count == 2) Assert.True(Find("Player_left_bullet") == null);
         }
 

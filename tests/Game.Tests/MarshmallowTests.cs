@@ -48,7 +48,7 @@ public class MarshmallowTests : GameTest
             c.Prefab = mm;
             c.shake = camera.GetComponent<Shake>();
             Layout.Set(c, "sceneReset", reset);
-            Layout.Set(c, "color", Color.red);
+            Layout.Set(c, "color", new Color(1, 0, 0));
             Layout.Set(c, "time", 1f);
         });
         timer = Layout.Make<timeMar>("timeMar");

@@ -182,7 +182,7 @@ public class PlayerTests : GameTest
             c.GetComponent<Rigidbody>().AddForce(direction * 500);
             return c;
         }
-        GameObject toEnemy = Shoot(0, Vector3.right), toWall = Shoot(-1.5f, Vector3.down), away = Shoot(1.5f, Vector3.right);
+        GameObject toEnemy = Shoot(0, Vector3.right), toWall = Shoot(-1.5f, new Vector3(0, -1, 0)), away = Shoot(1.5f, Vector3.right);
         Host.Run(0.5f);
 
         Assert.False(toEnemy != null);
@@ -229,7 +229,7 @@ public class PlayerTests : GameTest
         var face = Layout.Make<faceChange>("face", f =>
         {
             Layout.Set(f, "lp1", 2); Layout.Set(f, "lp2", 1); Layout.Set(f, "time", 0.1f); Layout.Set(f, "time2", 0.05f);
-            Layout.Set(f, "c1", Color.red); Layout.Set(f, "c2", Color.yellow);
+            Layout.Set(f, "c1", new Color(1, 0, 0)); Layout.Set(f, "c2", new Color(1, 1, 0));
         });
         var flash = Layout.Get<SpriteRenderer>(face, "flashImage");
 
@@ -238,14 +238,14 @@ public class PlayerTests : GameTest
         Hit("Bullet");
         Assert.Equal(2, gm.playerLifePoint);
         var seen = Enumerable.Range(0, 15).Select(_ => { Host.Frame(); return flash.color; }).ToList();
-        Assert.Contains(Color.red, seen);
+        Assert.Contains(new Color(1, 0, 0), seen);
         Assert.Contains(default(Color), seen);
 
         Host.Run(1f);
         Host.Send(particles, "OnParticleCollision", player.gameObject);
         Assert.Equal(1, gm.playerLifePoint);
         seen = Enumerable.Range(0, 15).Select(_ => { Host.Frame(); return flash.color; }).ToList();
-        Assert.Contains(Color.yellow, seen);
+        Assert.Contains(new Color(1, 1, 0), seen);
 
         Host.Run(1f);
         gm.bossLife = 0;
