@@ -108,7 +108,6 @@ namespace UnityEngine
         public bool isPlaying { get; private set; }
         public void Play() => isPlaying = true;
         public void Stop() => isPlaying = false;
-        public void Pause() => isPlaying = false;
         internal override void OnActivated() { if (playOnAwake) isPlaying = true; }
     }
 
@@ -133,7 +132,6 @@ namespace UnityEngine
         // A stopped source starts from the time it was given (0 after Stop); a playing one restarts.
         public void Play() { if (isPlaying) position = 0f; isPlaying = clip != null; Host.Tick(this, Advance); }
         public void Stop() { isPlaying = false; position = 0f; }
-        public void Pause() => isPlaying = false;
         public void PlayOneShot(AudioClip c) => oneShots.Add(c);
         public void PlayOneShot(AudioClip c, float volumeScale) => oneShots.Add(c);
 

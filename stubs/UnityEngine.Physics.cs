@@ -281,7 +281,6 @@ namespace UnityEngine
             get => mainCamera != null ? mainCamera : GameObject.FindWithTag("MainCamera")?.GetComponent<Camera>();
             set => mainCamera = value;
         }
-        public bool orthographic = true;
         public float orthographicSize = 5f;
         public Rect rect = new Rect(0, 0, 1, 1);
         float aspect => (float)Screen.width / Screen.height;
