@@ -126,17 +126,15 @@ public class enemy04_shot : MonoBehaviour
                         shotEffectScr.ShotEffe();
                         shotAnim.SetBool("shot", true);
                         GameObject bullet = Instantiate(enemyBulletObject, new Vector3(this.transform.position.x , this.transform.position.y+ 0.7f, this.transform.position.z), Quaternion.identity);
-                        // The force vector is built from the boss's world position rather than a
-                        // direction, so spread and strength change with where the boss stands;
-                        // with num -1 and position (2,1,0), PowShot 1.5 gives (-2.5,-2.5,0) times
-                        // the speed.
-                        bullet.GetComponent<Rigidbody>().AddForce(num * (new Vector3(this.transform.position.x + 0.5f, this.transform.position.y + PowShot, this.transform.position.z)) * normalBulletSpeedPowerUp);
+                        // The force vector is built from the muzzle's right axis, so the upper, middle
+                        // and lower bullets spread the same way wherever the boss stands.
+                        bullet.GetComponent<Rigidbody>().AddForce(num * (new Vector3(this.transform.right.x + 0.5f, this.transform.right.y + PowShot, this.transform.right.z)) * normalBulletSpeedPowerUp);
 
                         GameObject bullet2nd = Instantiate(enemyBulletObject, new Vector3(this.transform.position.x - 0.1f , this.transform.position.y , this.transform.position.z), Quaternion.identity);
-                        bullet2nd.GetComponent<Rigidbody>().AddForce(num * (new Vector3(this.transform.position.x - 0.5f, this.transform.position.y - PowShot, this.transform.position.z)) * normalBulletSpeedPowerUp);
+                        bullet2nd.GetComponent<Rigidbody>().AddForce(num * this.transform.right * normalBulletSpeedPowerUp);
 
                         GameObject bullet3rd = Instantiate(enemyBulletObject, new Vector3(this.transform.position.x , this.transform.position.y -0.7f , this.transform.position.z), Quaternion.identity);
-                        bullet3rd.GetComponent<Rigidbody>().AddForce(num * (new Vector3(this.transform.position.x - 0.5f, this.transform.position.y - PowShot, this.transform.position.z)) * normalBulletSpeedPowerUp);
+                        bullet3rd.GetComponent<Rigidbody>().AddForce(num * (new Vector3(this.transform.right.x - 0.5f, this.transform.right.y - PowShot, this.transform.right.z)) * normalBulletSpeedPowerUp);
                         // Starts the next charge at a random head start in [0, marTime), so
                         // powered-up volleys come slightly irregularly rather than on a fixed
                         // beat.

@@ -412,6 +412,19 @@ public class Boss1To5Tests : GameTest
     }
 
     [Fact]
+    public void Boss4PoweredUpVolleyFansThreeWaysToTheLeftWhereverItStands()
+    {
+        Boss4();
+        muzzle.GetComponent<enemy04_shot>().normalBulletSpeedPowerUp = 500;
+        enemy.transform.position = new Vector3(-1, 0, 0);
+        Gamemanager.instance.bossLife = 20;
+        Until(() => Clones("Rita_bullet").Count > 0);
+        List<Vector3> v = Clones("Rita_bullet").Select(b => b.GetComponent<Rigidbody>().velocity).ToList();
+        Assert.All(v, d => Assert.True(d.x < 0));
+        Assert.Equal(3, v.Select(d => System.MathF.Round(d.y)).Distinct().Count());
+    }
+
+    [Fact]
     public void RitaBulletsPauseTheirPullForTheirTimeAfterAPlayerBulletHit()
     {
         Stage(4);
