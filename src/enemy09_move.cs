@@ -119,13 +119,13 @@ public class enemy09_move : MonoBehaviour
 					{
 						this.pos = base.transform.position;
 						this.pos.y += (float)this.num * this.speed * this.thrustSpeed * this.spPow;
-						// The direction points toward the player's y, so the boss closes in at
-						// thrustSpeed times the normal speed.
-						if (this.pos.y >= this.playerObj.transform.position.y)
+						// The direction points toward the aligned y (the player's y minus thUnder), so
+						// the boss closes in at thrustSpeed times the normal speed.
+						if (this.pos.y >= this.playerObj.transform.position.y - this.thUnder)
 						{
 							this.num = -1;
 						}
-						if (this.pos.y <= this.playerObj.transform.position.y)
+						if (this.pos.y <= this.playerObj.transform.position.y - this.thUnder)
 						{
 							this.num = 1;
 						}

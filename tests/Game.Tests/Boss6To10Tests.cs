@@ -482,6 +482,21 @@ public class Boss6To10Tests : GameTest
     }
 
     [Fact]
+    public void Boss9ThrustStanceBelowThePlayerClimbsToItsStrikeHeightAndThrusts()
+    {
+        var boss = Boss9();
+        var flags = Get<sabAnimFlag>("EnemyAnime");
+        Host.Frame();
+        GM.bossLife = 25;
+        Host.Run(4.5f);
+        Find("Player_left").transform.position = new Vector3(-6, 2, 0);
+        Host.Send(flags, "ThrustFlag");
+        Host.Run(4f);
+        Assert.InRange(boss.transform.position.y, 2.3f, 2.4f);
+        Assert.True(flags.GetComponent<Animator>().GetBool("ThrustFlag"));
+    }
+
+    [Fact]
     public void Boss9MovesFasterAsItsLifeFalls()
     {
         var boss = Boss9();
