@@ -49,6 +49,8 @@ public class enemy04_move : MonoBehaviour
 
     private float shotT;
 
+    private float baseShotTime;
+
     private float randTime;
 
     private float randPowTime;
@@ -70,6 +72,7 @@ public class enemy04_move : MonoBehaviour
         // both ends count, so 3±1 gives a value from 2 to 4.
         randTime = Random.Range(time - rangeTime, time + rangeTime);
         randPowTime = Random.Range(timePow - rangeTime, timePow + rangeTime);
+        baseShotTime = shotTime;
 
         //突き当たりだした時のあたり判定オンオフ自動化
         bullet_Col = GameObject.Find("bullet_Col");
@@ -93,9 +96,9 @@ public class enemy04_move : MonoBehaviour
                 ritaCol.enabled = true;
                 if (shotTime < shotT)
                 {
-                    // Each new threshold is drawn around the previous one, not around the start
-                    // value, so over time it can drift outside the original range.
-                    shotTime = Random.Range(shotTime - rangeTime, shotTime + rangeTime);
+                    // Each new threshold is drawn around the start value, so it stays inside the
+                    // original range.
+                    shotTime = Random.Range(baseShotTime - rangeTime, baseShotTime + rangeTime);
                     shotReadyFlag = true;
                     shotT = 0;
                 }
@@ -155,7 +158,7 @@ public class enemy04_move : MonoBehaviour
                 ritaCol.enabled = true;
                 if (shotTime < shotT)
                 {
-                    shotTime = Random.Range(shotTime - rangeTime, shotTime + rangeTime);
+                    shotTime = Random.Range(baseShotTime - rangeTime, baseShotTime + rangeTime);
                     shotReadyFlag = true;
                     shotT = 0;
                 }

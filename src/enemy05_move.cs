@@ -48,9 +48,11 @@ public class enemy05_move : MonoBehaviour
         // 1 that is 2 to 4 seconds.
         randTime = Random.Range(time - rangeTime, time + rangeTime);
         randPowTime = Random.Range(timePow - rangeTime, timePow + rangeTime);
+        baseShotTime = shotTime;
     }
     private float t;
     private float shotT;
+    private float baseShotTime;
     private float randTime;
     private float randPowTime;
     private bool turnMoveFlag;
@@ -68,10 +70,9 @@ public class enemy05_move : MonoBehaviour
                 //射撃のタイミングでフラグをTrueにする
                 if (shotTime < shotT)
                 {
-                    // Each new shot interval is drawn around the previous one, not the inspector
-                    // value, so the interval drifts as a random walk and may drop to zero or
-                    // below.
-                    shotTime = Random.Range(shotTime - rangeTime, shotTime + rangeTime);
+                    // Each new shot interval is drawn around the inspector value, so it stays
+                    // within rangeTime of it.
+                    shotTime = Random.Range(baseShotTime - rangeTime, baseShotTime + rangeTime);
                     shotReadyFlag = true;
                 }
                 //射撃後のフラグがFalseになったらタイムを数えて移動再開
@@ -136,7 +137,7 @@ public class enemy05_move : MonoBehaviour
                 //射撃のタイミングでフラグをTrueにする
                 if (shotTime < shotT)
                 {
-                    shotTime = Random.Range(shotTime - rangeTime, shotTime + rangeTime);
+                    shotTime = Random.Range(baseShotTime - rangeTime, baseShotTime + rangeTime);
                     shotReadyFlag = true;
                 }
                 //射撃後のフラグがFalseになったらタイムを数えて移動再開

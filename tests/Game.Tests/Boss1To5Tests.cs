@@ -508,4 +508,24 @@ public class Boss1To5Tests : GameTest
         Host.Run(0.1f);
         Assert.NotEqual(y, Y);
     }
+
+    [Fact]
+    public void Boss5ParksForEachBombAfterAnIntervalThatStaysWithinItsRangeOfTheSetting()
+    {
+        enemy05_shotFlag flag = Boss5();
+        var move = enemy.GetComponent<enemy05_move>();
+        Layout.Set(move, "shotTime", 0.5f); Layout.Set(move, "rangeTime", 0.4f);
+        Layout.Set(muzzle.GetComponent<enemy05_shot>(), "enemyBulletTime", 1000f);
+        for (int n = 0; n < 30; n++)
+        {
+            float start = Time.time;
+            Until(() => move.shotReadyFlag);
+            Assert.InRange(Time.time - start, 0.08f, 0.96f);
+            var bomb = new GameObject("bomb") { tag = "Chel_bullet" };
+            Host.Frame();
+            Object.Destroy(bomb);
+            Host.Frame();
+            Host.Send(flag, "MoveStart");
+        }
+    }
 }
