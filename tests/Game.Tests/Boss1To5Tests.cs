@@ -412,6 +412,19 @@ public class Boss1To5Tests : GameTest
     }
 
     [Fact]
+    public void Boss4PoweredUpVolleyFansThreeWaysToTheLeftWhereverItStands()
+    {
+        Boss4();
+        muzzle.GetComponent<enemy04_shot>().normalBulletSpeedPowerUp = 500;
+        enemy.transform.position = new Vector3(-1, 0, 0);
+        Gamemanager.instance.bossLife = 20;
+        Until(() => Clones("Rita_bullet").Count > 0);
+        List<Vector3> v = Clones("Rita_bullet").Select(b => b.GetComponent<Rigidbody>().velocity).ToList();
+        Assert.All(v, d => Assert.True(d.x < 0));
+        Assert.Equal(3, v.Select(d => System.MathF.Round(d.y)).Distinct().Count());
+    }
+
+    [Fact]
     public void RitaBulletsPauseTheirPullForTheirTimeAfterAPlayerBulletHit()
     {
         Stage(4);
@@ -494,5 +507,25 @@ public class Boss1To5Tests : GameTest
         Host.Send(flag, "MoveStart");
         Host.Run(0.1f);
         Assert.NotEqual(y, Y);
+    }
+
+    [Fact]
+    public void Boss5ParksForEachBombAfterAnIntervalThatStaysWithinItsRangeOfTheSetting()
+    {
+        enemy05_shotFlag flag = Boss5();
+        var move = enemy.GetComponent<enemy05_move>();
+        Layout.Set(move, "shotTime", 0.5f); Layout.Set(move, "rangeTime", 0.4f);
+        Layout.Set(muzzle.GetComponent<enemy05_shot>(), "enemyBulletTime", 1000f);
+        for (int n = 0; n < 30; n++)
+        {
+            float start = Time.time;
+            Until(() => move.shotReadyFlag);
+            Assert.InRange(Time.time - start, 0.08f, 0.96f);
+            var bomb = new GameObject("bomb") { tag = "Chel_bullet" };
+            Host.Frame();
+            Object.Destroy(bomb);
+            Host.Frame();
+            Host.Send(flag, "MoveStart");
+        }
     }
 }
