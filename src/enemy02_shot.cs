@@ -53,8 +53,8 @@ public class enemy02_shot : MonoBehaviour
     private int bulCount;
 
     /// <summary>
-    /// The power-up branch compares only shotCount against this value, so it fires bulCountPow+1
-    /// disappearing bullets before each normal bullet.
+    /// As before power-up, shotCount plus a random count is compared against this value, so it
+    /// fires at most bulCountPow+1 disappearing bullets before each normal bullet.
     /// </summary>
     [SerializeField]
     [Header("通常弾を放つまでにapolloを撃つ回数（パワーアップ後）")]
@@ -221,7 +221,7 @@ public class enemy02_shot : MonoBehaviour
                             //最初に飛ばす玉の数をランダムでカウント
                             int apolloCountPow = Random.Range(0, bulCountPow);
                             //最初決められた数を表示するまでこの処理を繰り返し
-                            if (shotCount <= bulCountPow)
+                            if (shotCount + apolloCountPow <= bulCountPow)
                             {
                                 //射撃エフェクトシーン
                                 shotEffectScr.ShotEffe();

@@ -237,7 +237,7 @@ public class Boss1To5Tests : GameTest
         {
             s.apolloBulletObject = apollo; s.enemyBulletObject = normal; s.enemy02_move = enemy;
             s.apolloBulletTime = 0.3f; s.apolloBulletTimePowerUp = 0.3f;
-            Layout.Set(s, "bulCount", 1); Layout.Set(s, "bulCountPow", 2);
+            Layout.Set(s, "bulCount", 1); Layout.Set(s, "bulCountPow", 1);
         });
         enemy.SetActive(true);
     }
@@ -274,7 +274,7 @@ public class Boss1To5Tests : GameTest
         Gamemanager.instance.bossLife = 20;
         Until(() => enemy.transform.Find("eff_chaCir02_par").gameObject.activeSelf);
         Until(() => Clones("EnemyBullet").Count == 2);
-        Assert.Equal(5, Clones("Apollo").Count);
+        Assert.Equal(4, Clones("Apollo").Count);
     }
 
     [Theory]
