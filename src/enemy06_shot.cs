@@ -79,8 +79,8 @@ public class enemy06_shot : MonoBehaviour
             // timeを増加させる
             time += Time.deltaTime;
 
-            // time is never reset in this file, so after the first interval this check passes
-            // every step and firing is gated only by enemy06ShotFlag.
+            // time is reset at each burst, so a flag raised before the interval has passed waits
+            // for it.
             if (time >= enemyBulletTime && Gamemanager.instance.bossPowerUpFlag == false)
             {
                 // The flag is consumed below, so one flag raise yields exactly one burst.
@@ -109,6 +109,7 @@ public class enemy06_shot : MonoBehaviour
                     // Lowering the flag stops a second burst on the next physics step before the
                     // animation raises it again.
                     shotFlagScr.enemy06ShotFlag = false;
+                    time = 0;
                 }
             }
             else if(time >= enemyBulletTime + enemyBulletTimePowerUp && Gamemanager.instance.bossPowerUpFlag == true && shotFlagScr.enemy06ShotFlag)
@@ -130,6 +131,7 @@ public class enemy06_shot : MonoBehaviour
                 Destroy(mashBullet.gameObject, 2.0f);
 
                 shotFlagScr.enemy06ShotFlag = false;
+                time = 0;
             }
         }
     }
