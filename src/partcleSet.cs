@@ -16,10 +16,10 @@ public class partcleSet : MonoBehaviour{
     }
 
     /// <summary>
-    /// Runs every physics step while parFlag is set. Stop clears parFlag, and that ends the replay.
+    /// While parFlag is set, plays and queues a single Stop. Stop clears parFlag, and that ends the replay.
     /// </summary>
     void FixedUpdate(){
-        if (parFlagScr.parFlag){
+        if (parFlagScr.parFlag && !IsInvoking("Stop")){
             particle.Play();
             Invoke("Stop",stopTime);
         }
