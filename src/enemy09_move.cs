@@ -133,10 +133,12 @@ public class enemy09_move : MonoBehaviour
 					}
 					if (this.armFlag)
 					{
-						// armFlag is cleared right away, but a later step that is still aligned
-						// sets it again, so ThrustAttack can be queued more than once before
-						// thrustFlag is cleared.
-						base.Invoke("ThrustAttack", this.ThrustAttackTime);
+						// armFlag is cleared right away and a later step that is still aligned
+						// sets it again, so ThrustAttack is queued only when none is pending.
+						if (!base.IsInvoking("ThrustAttack"))
+						{
+							base.Invoke("ThrustAttack", this.ThrustAttackTime);
+						}
 						this.armFlag = false;
 					}
 				}
