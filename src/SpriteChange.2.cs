@@ -48,6 +48,7 @@ public class SpriteChange : MonoBehaviour {
             ParticleSystem pause = Instantiate(pauseEffect);
         pause.transform.position = this.transform.position;
         pause.Play();
+        Destroy(pause.gameObject,parTime);
         shotFlag  = true;
         }
         // The attack always shows Patern06.
