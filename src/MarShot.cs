@@ -33,9 +33,8 @@ public class marShot : MonoBehaviour
         {
             time += Time.deltaTime;
 
-            // level is never capped, so the tables need an entry beyond the last threshold
-            // crossed.
-            if (time > t[level] && !inputFlag)
+            // level stops at the last entry of the tables.
+            if (level < t.Length - 1 && time > t[level] && !inputFlag)
             {
                 level++;
                 inputFlag = true;

@@ -6,10 +6,20 @@ public class sendCheck : MonoBehaviour
     private controll controll;
     public bool checkAll;
     private bool inputFlag;
+    private bool clickFlag;
 
     void Start()
     {
         
+    }
+
+    void Update()
+    {
+        // The one-frame button-down is kept until the next FixedUpdate reads it.
+        if(Input.GetMouseButtonDown(1))
+        {
+            clickFlag = true;
+        }
     }
 
     void FixedUpdate()
@@ -22,10 +32,11 @@ public class sendCheck : MonoBehaviour
         else
         {
             CheckReset();
+            inputFlag = controll.upMoveFlag || controll.northButtonFlag;
         }
         // A right-click is turned into upMoveFlag here, so a click is acted on one FixedUpdate
         // later.
-        if(Input.GetMouseButtonDown(1) && !controll.inputShutOutFlag)
+        if(clickFlag && !controll.inputShutOutFlag)
         {          
             controll.upMoveFlag = true;   
         }
@@ -33,6 +44,7 @@ public class sendCheck : MonoBehaviour
         {
             controll.upMoveFlag = false;
         }
+        clickFlag = false;
     }
 
     void Check()

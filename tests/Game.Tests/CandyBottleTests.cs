@@ -341,6 +341,26 @@ public class CandyBottleTests : GameTest
     }
 
     [Fact]
+    public void AHeldCapButtonCapsOnceAndARightClickBetweenPhysicsStepsStillCaps()
+    {
+        Play();
+        Fill(1);
+        List<AudioClip> shots = Layout.Get<AudioSource>(s.send, "audioSource").oneShots;
+        AudioClip refused = Layout.Get<AudioClip>(s.send, "capNGclip");
+        s.ctl.OnNorthButton(Performed);
+        Host.Run(1f);
+        s.ctl.OnNorthButton(Canceled);
+        Host.Run(0.5f);
+        Assert.Single(shots.Where(c => c == refused));
+
+        Host.MouseDown(1);
+        Host.Frame(0.005f);
+        Host.MouseUp(1);
+        Host.Run(0.6f);
+        Assert.Equal(2, shots.Count(c => c == refused));
+    }
+
+    [Fact]
     public void WhenTheClockRunsOutTheEndScreenWaitsThenAKeyReloadsTheStage()
     {
         Play();

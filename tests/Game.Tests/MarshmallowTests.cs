@@ -196,6 +196,17 @@ public class MarshmallowTests : GameTest
     }
 
     [Fact]
+    public void PlayPastTheLastLevelTimeKeepsTheLastLevel()
+    {
+        Build();
+        Layout.Set(level, "t", new float[20]);
+        Play();
+        Host.Run(1f);
+        Assert.Equal(19, level.level);
+        Assert.Equal(0.1f, level.bulTime);
+    }
+
+    [Fact]
     public void ResultRatesTheSurvivalTimeIgnoresPlacementsAndAClickReloadsSceneZero()
     {
         Build();
