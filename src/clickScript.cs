@@ -56,7 +56,6 @@ public class clickScript : MonoBehaviour
     {
         Time.timeScale = 1;
 
-        // Seeded so a click that hits nothing before any hit still counts as a placement.
         clickedGameObject = "Untagged";
         cautionText.color = Color.clear;
     }
@@ -72,10 +71,11 @@ public class clickScript : MonoBehaviour
             
             RaycastHit hit = new RaycastHit();
 
+            // A click whose ray hits nothing places nothing.
+            clickedGameObject = clickedName = null;
             if (Physics.Raycast(ray, out hit))
             {
 
-                // Tag and name keep their previous values when the ray hits nothing.
                 clickedGameObject = hit.collider.gameObject.tag;
                 clickedName = hit.collider.gameObject.name;
 
@@ -84,7 +84,7 @@ public class clickScript : MonoBehaviour
 
             }
 
-            if (clickedGameObject != "sabBullet")
+            if (clickedGameObject != null && clickedGameObject != "sabBullet")
             {
                 movePosition = Camera.main.ScreenToWorldPoint(clickPosition);
                 movePosition.z = 0;

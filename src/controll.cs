@@ -38,6 +38,8 @@ public class controll : MonoBehaviour
     if (!inputShutOutFlag)
     {
       // Only exact axis values of 1 or -1 set a flag; a partial stick tilt clears all four.
+      // A new direction clears the one before it.
+      rightMoveFlag = leftMoveFlag = downMoveFlag = upMoveFlag = false;
       if (axis.x == 1)
       {
         rightMoveFlag = true;

@@ -31,8 +31,8 @@ public class timeMar : MonoBehaviour
         }
         timeTextMin.text = ((int)(displayTime/60)).ToString("d2");
         timeTextSec.text = ((int)displayTime % 60).ToString("d2");
-        // SecDisplayTime wraps below 1, so this shows hundredths, e.g. 0.42 shows 42.
-        timeTextUnderSec.text = (SecDisplayTime * 100).ToString("00");
+        // Hundredths of SecDisplayTime, e.g. 0.42 shows 42 and 1.003 (not yet wrapped) shows 00.
+        timeTextUnderSec.text = ((int)(SecDisplayTime * 100) % 100).ToString("00");
 
         // Subtracting 1 keeps the overshoot instead of zeroing it.
         if(SecDisplayTime > 0.99f)
