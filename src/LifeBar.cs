@@ -38,10 +38,10 @@ public class LifeBar : MonoBehaviour
 
         // The lerp factor is lifeBarTime / changeTime: 0 gives the first color, 1 the second.
         // Color.Lerp clamps the factor, so values above 1 act as 1.
-        lifebar.color = Color.Lerp(new Color(lifebar.color.r, lifebar.color.g, lifebar.color.b,255), new Color(lifebar.color.r, lifebar.color.g, lifebar.color.b,0), Gamemanager.instance.lifeBarTime / changeTime);
-        lifebarShadow.color = Color.Lerp(new Color(lifebar.color.r, lifebar.color.g, lifebar.color.b,255), new Color(lifebar.color.r, lifebar.color.g, lifebar.color.b,0), Gamemanager.instance.lifeBarTime / changeTime);
-        lifebarPowerUp.color = Color.Lerp(new Color(lifebar.color.r, lifebar.color.g, lifebar.color.b,255), new Color(lifebar.color.r, lifebar.color.g, lifebar.color.b,0), Gamemanager.instance.lifeBarTime / changeTime);
-        backGround.color = Color.Lerp(new Color(lifebar.color.r, lifebar.color.g, lifebar.color.b,255), new Color(lifebar.color.r, lifebar.color.g, lifebar.color.b,0), Gamemanager.instance.lifeBarTime / changeTime);
+        lifebar.color = Color.Lerp(new Color(lifebar.color.r, lifebar.color.g, lifebar.color.b,1), new Color(lifebar.color.r, lifebar.color.g, lifebar.color.b,0), Gamemanager.instance.lifeBarTime / changeTime);
+        lifebarShadow.color = Color.Lerp(new Color(lifebarShadow.color.r, lifebarShadow.color.g, lifebarShadow.color.b,1), new Color(lifebarShadow.color.r, lifebarShadow.color.g, lifebarShadow.color.b,0), Gamemanager.instance.lifeBarTime / changeTime);
+        lifebarPowerUp.color = Color.Lerp(new Color(lifebarPowerUp.color.r, lifebarPowerUp.color.g, lifebarPowerUp.color.b,1), new Color(lifebarPowerUp.color.r, lifebarPowerUp.color.g, lifebarPowerUp.color.b,0), Gamemanager.instance.lifeBarTime / changeTime);
+        backGround.color = Color.Lerp(new Color(backGround.color.r, backGround.color.g, backGround.color.b,1), new Color(backGround.color.r, backGround.color.g, backGround.color.b,0), Gamemanager.instance.lifeBarTime / changeTime);
 
         // The timer grows each fixed step and is capped at changeTime, so the bar stays at its end
         // color until lifeBarTime is reset.

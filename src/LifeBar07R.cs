@@ -34,9 +34,9 @@ public class LifeBar07R : MonoBehaviour
         barLife = (enemyLife) / maxEnemyLife;
         lifebar.fillAmount = barLife;
         lifebarShadow.fillAmount = barLife;
-        lifebar.color = Color.Lerp(new Color(lifebar.color.r, lifebar.color.g, lifebar.color.b,255), new Color(lifebar.color.r, lifebar.color.g, lifebar.color.b,0), enemy07R_damage.rLifebarTime / changeTime);
-        lifebarShadow.color = Color.Lerp(new Color(lifebar.color.r, lifebar.color.g, lifebar.color.b,255), new Color(lifebar.color.r, lifebar.color.g, lifebar.color.b,0), enemy07R_damage.rLifebarTime / changeTime);
-        backGround.color = Color.Lerp(new Color(lifebar.color.r, lifebar.color.g, lifebar.color.b,255), new Color(lifebar.color.r, lifebar.color.g, lifebar.color.b,0), enemy07R_damage.rLifebarTime / changeTime);
+        lifebar.color = Color.Lerp(new Color(lifebar.color.r, lifebar.color.g, lifebar.color.b,1), new Color(lifebar.color.r, lifebar.color.g, lifebar.color.b,0), enemy07R_damage.rLifebarTime / changeTime);
+        lifebarShadow.color = Color.Lerp(new Color(lifebarShadow.color.r, lifebarShadow.color.g, lifebarShadow.color.b,1), new Color(lifebarShadow.color.r, lifebarShadow.color.g, lifebarShadow.color.b,0), enemy07R_damage.rLifebarTime / changeTime);
+        backGround.color = Color.Lerp(new Color(backGround.color.r, backGround.color.g, backGround.color.b,1), new Color(backGround.color.r, backGround.color.g, backGround.color.b,0), enemy07R_damage.rLifebarTime / changeTime);
         // Capped at changeTime so the lerp factor stays at 1 until it is reset.
         enemy07R_damage.rLifebarTime += Time.deltaTime;
         if (enemy07R_damage.rLifebarTime >= changeTime)

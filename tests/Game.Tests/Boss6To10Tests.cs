@@ -235,6 +235,25 @@ public class Boss6To10Tests : GameTest
     }
 
     [Fact]
+    public void Boss7HalfsBarShowsOnAHitAndFadesOutKeepingEachImagesColour()
+    {
+        Boss7();
+        Host.Frame();
+        foreach (var (bar, half) in new[] { ("LifeBar07R", "EnemyAnime"), ("LifeBar07L", "EnemyAnime2") })
+        {
+            var script = Find(bar).GetComponent<MonoBehaviour>();
+            Image shadow = Layout.Get<Image>(script, "lifebarShadow");
+            shadow.color = new Color(0, 0, 1);
+            var b = Bullet(Find(half).transform.position);
+            Host.Frame(); Host.Frame();
+            Object.Destroy(b.gameObject);
+            Host.Run(1f); // half of the bar's 2 s fade
+            Assert.Equal(0.5f, Layout.Get<Image>(script, "lifebar").color.a, 1);
+            Assert.Equal((0f, 0f, 1f, 0.5f), (shadow.color.r, shadow.color.g, shadow.color.b, MathF.Round(shadow.color.a, 1)));
+        }
+    }
+
+    [Fact]
     public void Boss7RaySpeedsItUpWaterSlowsOrPushesBulletsAndCottonCandyScrolls()
     {
         Boss7();

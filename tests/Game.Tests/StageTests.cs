@@ -201,6 +201,12 @@ public class StageTests : GameTest
         var bar = Get<LifeBar>("LifeBar");
         Assert.Equal(0.5f, Layout.Get<Image>(bar, "lifebar").fillAmount, 3);
         Assert.True(Layout.Get<Image>(bar, "lifebarPowerUp").enabled);
+        Image shadow = Layout.Get<Image>(bar, "lifebarShadow");
+        shadow.color = new Color(0, 0, 1);
+        G.lifeBarTime = 0; // as a boss hit does: the bar shows, then fades out over its 2 s
+        Host.Run(1f);
+        Assert.Equal(0.5f, Layout.Get<Image>(bar, "lifebar").color.a, 1);
+        Assert.Equal((0f, 0f, 1f, 0.5f), (shadow.color.r, shadow.color.g, shadow.color.b, MathF.Round(shadow.color.a, 1)));
         G.bossPowerUpFlag = true;
         Host.Frame();
         Assert.False(Layout.Get<Image>(bar, "lifebarPowerUp").enabled);
