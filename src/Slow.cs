@@ -6,9 +6,9 @@ public class Slow : MonoBehaviour
     {
         Time.timeScale = Gamemanager.instance.slow_speed;
 
-        // Invoke delays use scaled time, so the actual real-time wait is the delay divided by
-        // slow_speed. For example, a 0.5 s delay at 0.25 takes 2 s of real time.
-        Invoke("SlowResume", Gamemanager.instance.player_D_time / Gamemanager.instance.slow_duration);
+        // The slow lasts player_D_time / slow_duration seconds of real time. Invoke delays use
+        // scaled time, so the delay is that time times slow_speed: 3 s / 3 at 0.8 waits 0.8 s.
+        Invoke("SlowResume", Gamemanager.instance.player_D_time / Gamemanager.instance.slow_duration * Gamemanager.instance.slow_speed);
     }
 
     public void SlowResume()

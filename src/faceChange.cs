@@ -45,6 +45,7 @@ public class faceChange : MonoBehaviour
                 time = time2;
             }
         }
+        else tFlag = false;
 
         // Each time the interval passes the overlay toggles, giving a blink period of twice the
         // interval.

@@ -213,7 +213,11 @@ public class PlayerTests : GameTest
         Assert.Contains(Layout.Get<AudioClip>(damage, "damageClip"), player.GetComponent<AudioSource>().oneShots);
         Assert.Equal(1, Count("damageEffect(Clone)"));
 
-        Host.Run(1.5f); // 1.25 s of game time: the slow (3 s / 3) and the shake are over
+        Host.Run(0.96f);
+        Assert.Equal(0.8f, Time.timeScale);
+        Host.Run(0.06f); // the slow lasts 3 s / 3 of real time
+        Assert.Equal(1f, Time.timeScale);
+        Host.Run(0.48f); // the shake is over too
         Assert.Equal(1f, Time.timeScale);
         Assert.Equal(Vector3.zero, camera.localPosition);
         Assert.True(gm.playerDamageFlag);
@@ -252,6 +256,11 @@ public class PlayerTests : GameTest
         Hit("Mona_bullet");
         Assert.Equal(1, gm.playerLifePoint);
         Assert.False(gm.playerDamageFlag);
+
+        while (flash.color == default(Color)) Host.Frame();
+        gm.playerLifePoint = 3; // healed above lp1 while the overlay shows
+        Host.Run(0.5f);
+        Assert.Equal(default(Color), flash.color);
     }
 
     [Fact]
