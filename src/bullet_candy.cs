@@ -8,7 +8,7 @@ public class bullet_candy : MonoBehaviour
 
     void Start()
     {
-        switch(Random.Range(0 , 10))
+        switch(Random.Range(1 , 11))
         {
             case 1:rotateZ = Gamemanager.instance.bulletRot * 180 * -1;break;
             case 2:rotateZ = Gamemanager.instance.bulletRot * 120 * -1; break;

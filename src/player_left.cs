@@ -90,6 +90,7 @@ public class player_left : MonoBehaviour
         l_Move.x = Gamemanager.instance.xPosition;
         Gamemanager.instance.colMove = false;
         mFlag = false;
+        CancelInvoke("Muteki");
         }
 
         //射出可能でなかったら位置を元に戻す

@@ -177,6 +177,7 @@ namespace UnityEngine
         public Coroutine StartCoroutine(string methodName) =>
             Host.StartCoroutine(this, (IEnumerator)Host.FindMethod(GetType(), methodName, 0).Invoke(this, null));
         public void Invoke(string methodName, float time) => Host.invokes.Add(new Host.Invocation { owner = this, method = methodName, due = Time.time + time });
+        public void CancelInvoke(string methodName) => Host.invokes.RemoveAll(i => i.owner == this && i.method == methodName);
     }
 
     public enum Space { World, Self }
