@@ -178,6 +178,7 @@ namespace UnityEngine
             Host.StartCoroutine(this, (IEnumerator)Host.FindMethod(GetType(), methodName, 0).Invoke(this, null));
         public void Invoke(string methodName, float time) => Host.invokes.Add(new Host.Invocation { owner = this, method = methodName, due = Time.time + time });
         public bool IsInvoking(string methodName) => Host.invokes.Any(i => i.owner == this && i.method == methodName);
+        public void CancelInvoke(string methodName) => Host.invokes.RemoveAll(i => i.owner == this && i.method == methodName);
     }
 
     public enum Space { World, Self }
