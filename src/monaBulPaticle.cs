@@ -17,10 +17,10 @@ public class monaBulPaticle : MonoBehaviour
 
     void FixedUpdate()
     {
-          if (parFlagScr.parFlag)
+          if (parFlagScr.parFlag && !IsInvoking("Stop"))
             {
 
-                // Child particles stay on for stopTime seconds.
+                // Child particles stay on for stopTime seconds; one Stop is queued at a time.
                 ParSetActive();
                 Invoke("Stop",stopTime);
                 
