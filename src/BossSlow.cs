@@ -1,3 +1,4 @@
+using System.Collections;
 using UnityEngine;
 
 public class BossSlow : MonoBehaviour
@@ -10,11 +11,13 @@ public class BossSlow : MonoBehaviour
     public void SlowEffect()
     {
         Time.timeScale = slowSpeed;
-        Invoke("SlowResume", slowTime); 
+        StartCoroutine(SlowResume()); 
     }
 
-    public void SlowResume()
+    public IEnumerator SlowResume()
     {
+        // Real time: a scaled wait would last slowTime / slowSpeed.
+        yield return new WaitForSecondsRealtime(slowTime);
         Time.timeScale = 1;
     }
 }

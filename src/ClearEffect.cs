@@ -1,3 +1,4 @@
+using System.Collections;
 using UnityEngine;
 
 public class ClearEffect : MonoBehaviour
@@ -85,11 +86,13 @@ public class ClearEffect : MonoBehaviour
         audioSurce.PlayOneShot(bombClip1);
         audioSurce.PlayOneShot(bombClip2);
         Time.timeScale = 0.02f; // 時間0.02倍速＝スローモーション
-        Invoke("ClearSlowResume", 5f); // 5秒後に、ClearSlowResumeを呼ぶ。
+        StartCoroutine(ClearSlowResume()); // 5秒後に、ClearSlowResumeを呼ぶ。
     }
 
-    void ClearSlowResume()
+    IEnumerator ClearSlowResume()
     {
+        // Real time: at 0.02 a scaled wait of 5 s would last 250 s.
+        yield return new WaitForSecondsRealtime(5f);
         Time.timeScale = 1f; // 時間を通常に戻す
     }
 }

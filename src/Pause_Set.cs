@@ -21,9 +21,9 @@ public class Pause_Set : MonoBehaviour
 
     void Update()
     {
-        // Return toggles pause only while the countdown UI is hidden. gameState true means the
-        // game is running.
-        if(Gamemanager.instance.gameState && Input.GetKeyDown(KeyCode.Return) && !countDownUI.activeSelf)
+        // Return toggles pause only while the countdown UI is hidden: it pauses a running game
+        // (gameState true) and resumes the game this pause stopped (resumeFlag).
+        if((Gamemanager.instance.gameState || resumeFlag) && Input.GetKeyDown(KeyCode.Return) && !countDownUI.activeSelf)
         {
             if(!resumeFlag)
             {

@@ -207,7 +207,7 @@ public class StageTests : GameTest
     }
 
     [Fact]
-    public void PauseStopsTheGameAndTheStartButtonResumesIt()
+    public void PauseStopsTheGameAndReturnOrTheStartButtonResumesIt()
     {
         StageScene.Build(g => g.gameSceneFlag = true);
         Host.Run(4.5f);
@@ -220,6 +220,9 @@ public class StageTests : GameTest
         Assert.Equal(0f, Time.timeScale);
         Assert.False(G.gameState);
         Assert.True(pause.pauseSetUI.activeSelf);
+        Host.Tap(KeyCode.Return);
+        Assert.True(G.gameState && Time.timeScale == 1f && !pause.pauseSetUI.activeSelf);
+        Host.Tap(KeyCode.Return);
         pause.OnStartButton();
         Assert.Equal(1f, Time.timeScale);
         Assert.True(G.gameState);
@@ -269,6 +272,19 @@ public class StageTests : GameTest
         Host.Run(8f);
         Assert.Equal("Scenes/Stage10", Scene);
         Assert.Equal((10, 10, 9, 0), (G.stageCount, G.waveCount, G.waveCountTemp, G.clearCount));
+    }
+
+    [Fact]
+    public void BossDownSlowMotionLastsFiveRealSeconds()
+    {
+        TitleScene.Common();
+        Layout.Make<flashColor>("displayFlash", f => f.gameObject.AddComponent<Image>().color = Color.clear);
+        Layout.Make<ClearEffect>("Enemy", c => c.clearEffect = Host.Prefab("ClearBurst", typeof(ParticleSystem)).GetComponent<ParticleSystem>());
+        G.bossLife = 0;
+        Host.Run(4.9f);
+        Assert.Equal(0.02f, Time.timeScale);
+        Host.Run(0.2f);
+        Assert.Equal(1f, Time.timeScale);
     }
 
     [Fact]
