@@ -16,8 +16,8 @@ public class Fade : MonoBehaviour
 
     private void Start()
     {
-        // Static flag keeps a single fade across scene loads. Only this component is destroyed for
-        // a duplicate, not its GameObject.
+        // Static flag keeps a single fade across scene loads. A duplicate goes with its GameObject,
+        // so its Image and a "Fade" object without a Fade are not left behind.
         if (!isFadeInstance)
         {
             DontDestroyOnLoad(this);
@@ -25,7 +25,7 @@ public class Fade : MonoBehaviour
         }
         else
         {
-            Destroy(this);
+            Destroy(gameObject);
         }
     }
 

@@ -9,18 +9,19 @@ using Xunit;
 public class BootTests : GameTest
 {
     [Fact]
-    public void FirstGamemanagerSurvivesLoadsAndADuplicateDestroysItself()
+    public void FirstGamemanagerAndFadeSurviveLoadsAndADuplicateDestroysItself()
     {
         Time.timeScale = 0f;
-        Layout.Make<Gamemanager>("Gamemanager");
+        TitleScene.Common();
         Gamemanager first = Gamemanager.instance;
         Assert.Equal(1f, Time.timeScale);
         first.playerScore = 1234;
         first.audioVol = 5;
         SceneManager.LoadScene("Scenes/Stage1");
         Host.Frame();
-        Layout.Make<Gamemanager>("Gamemanager");
+        TitleScene.Common();
         Host.Frame();
+        Assert.Single(Host.AllObjects(), g => g.name == "Fade");
 
         Assert.Same(first, Gamemanager.instance);
         Assert.True(first != null);
