@@ -74,9 +74,11 @@ public class CountDown : MonoBehaviour
                 this.readyGoObject.SetActive(false);
                 Gamemanager.instance.gameState = true;
                 Gamemanager.instance.CountDownFlag = false;
-                // Resets only time; the cdFlag latches stay set, so each beep plays once per
-                // lifetime of this component.
+                // Resets time, the texts and the beep latches for the next countdown.
                 time = Gamemanager.instance.CountDownTime;
+                this.readyText.enabled = true;
+                waveText.enabled = true;
+                cdFlag = cdFlag1 = cdFlag3 = cdFlag4 = false;
             }
 
 

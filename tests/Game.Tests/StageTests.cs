@@ -158,6 +158,13 @@ public class StageTests : GameTest
         Assert.False(G.CountDownFlag);
         AudioClip beep = Layout.Get<AudioClip>(countDown, "countDownClip"), go = Layout.Get<AudioClip>(countDown, "countDownClipGo");
         Assert.Equal(new[] { beep, beep, beep, go }, countDown.GetComponent<AudioSource>().oneShots);
+
+        // A second countdown shows Ready and the wave again and beeps again.
+        G.CountDownFlag = true;
+        Host.Frame();
+        Assert.True(countDown.readyText.enabled && countDown.waveText.enabled);
+        Host.Run(3.5f);
+        Assert.Equal(new[] { beep, beep, beep, go, beep, beep, beep, go }, countDown.GetComponent<AudioSource>().oneShots);
     }
 
     [Fact]
