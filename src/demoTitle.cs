@@ -189,10 +189,6 @@ public class demoTitle : MonoBehaviour //DemoTitleScene/Stage1です
 
     public void Update()
     {
-            // Each frame starts from 0, so the 0 branch below runs unless this changes before the
-            // checks.
-            buttonCount = 0;
-
         // The main-menu highlight is driven only while neither the select nor the setting screen
         // is open.
         if (selectFlag == false && settingFlag == false)

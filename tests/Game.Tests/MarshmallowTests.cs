@@ -302,18 +302,21 @@ public class MarshmallowTests : GameTest
     }
 
     [Fact]
-    public void DemoTitleKeepsItsCursorOnItsOneRowAndSubmitFadesIntoStageOne()
+    public void DemoTitleHighlightsTheRowItIsSetToAndSubmitOnStartFadesIntoStageOne()
     {
         TitleScene.Common();
         Layout.Make<demoScriptStage>("demoScriptStage");
         Layout.Make<textScrole>("textScrole");
-        // The demo scene's one menu row starts the game.
         var demo = Layout.Make<demoTitle>("demoTitle");
-        Layout.Get<Button>(demo, "selectButton").onClick.AddListener(demo.PressStart);
+        Layout.Get<Button>(demo, "startButton").onClick.AddListener(demo.PressStart);
+        Layout.Set(demo, "buttonCount", 3);
         Host.Run(0.1f);
-        Assert.Same(Layout.Get<Button>(demo, "selectButton").gameObject, EventSystem.current.currentSelectedGameObject);
-        Assert.True(Layout.Get<GameObject>(demo, "selectCandy").activeSelf);
-        Assert.False(Layout.Get<GameObject>(demo, "startCandy").activeSelf);
+        Assert.Same(Layout.Get<Button>(demo, "scoreButton").gameObject, EventSystem.current.currentSelectedGameObject);
+        Layout.Set(demo, "buttonCount", 1);
+        Host.Run(0.1f);
+        Assert.Same(Layout.Get<Button>(demo, "startButton").gameObject, EventSystem.current.currentSelectedGameObject);
+        Assert.True(Layout.Get<GameObject>(demo, "startCandy").activeSelf);
+        Assert.False(Layout.Get<GameObject>(demo, "selectCandy").activeSelf);
 
         demo.OnClick(Performed);
         Assert.Contains(Layout.Get<AudioClip>(demo, "decideClip"), Layout.Get<AudioSource>(demo, "audioSurce").oneShots);
