@@ -12,9 +12,7 @@ public class Score_text : MonoBehaviour
 
     private void Start()
     {
-        // The first draw has no mspace tag, so the digit spacing changes after the first score
-        // change.
-        scorePoint.text = Gamemanager.instance.playerScore.ToString("d10");
+        scorePoint.text = "<mspace=16px>" + Gamemanager.instance.playerScore.ToString("d10") + "</mspace>";
         oldscorePoint = Gamemanager.instance.playerScore;
     }
 

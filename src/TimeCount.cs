@@ -88,12 +88,13 @@ public class TimeCount : MonoBehaviour
             SecDisplayTime += Time.unscaledDeltaTime;
         }
         // Only the fraction of a second is kept for the hundredths field. For example, 1.02
-        // becomes 0.02 and shows as 02. The time-attack fraction wraps at 0.999 instead.
-        if (SecDisplayTime > 0.99f)
+        // becomes 0.02 and shows as 02. Both fractions wrap at a whole second, and "00" rounds, so
+        // the field stops at 99.
+        if (SecDisplayTime >= 1f)
         {
             SecDisplayTime--;
         }
-        if(SecTimeAttackTime > 0.999f) 
+        if(SecTimeAttackTime >= 1f) 
         {
             SecTimeAttackTime--;
         }
@@ -104,13 +105,13 @@ public class TimeCount : MonoBehaviour
             // example, 125.4 seconds shows as 02, 05 and 40.
             timeTextMin.text = "<mspace=16px>" + ((int)(displayTime / 60)).ToString("d2") + "</mspace>";
             timeTextSec.text = "<mspace=16px>" + ((int)displayTime % 60).ToString("d2") + "</mspace>";
-            timeTextUnderSec.text = "<mspace=16px>" + (SecDisplayTime * 100).ToString("00") + "</mspace>";
+            timeTextUnderSec.text = "<mspace=16px>" + Mathf.Clamp(SecDisplayTime * 100, 0f, 99f).ToString("00") + "</mspace>";
         }
         else 
         {
             timeAttackTextMin.text = "<mspace=16px>" + ((int)(timeAttackTime / 60)).ToString("d2") + "</mspace>";
             timeAttackTextSec.text = "<mspace=16px>" + ((int)(timeAttackTime % 60)).ToString("d2") + "</mspace>";
-            timeAttackTextUnderSec.text = "<mspace=16px>" + (SecTimeAttackTime * 100).ToString("00") + "</mspace>";
+            timeAttackTextUnderSec.text = "<mspace=16px>" + Mathf.Clamp(SecTimeAttackTime * 100, 0f, 99f).ToString("00") + "</mspace>";
         }
         
         if (Gamemanager.instance.bossLife <= 0)
@@ -168,12 +169,12 @@ public class TimeCount : MonoBehaviour
     {
         ResultTimeTextMin.text = ((int)(displayTime / 60)).ToString("d2");
         ResultTimeTextSec.text = ((int)(displayTime)%60).ToString("d2");                      //秒を2桁で表示
-        ResultTimeTextUnderSec.text = (SecDisplayTime * 100).ToString("00");                  //少数第2位までを00hで出力
+        ResultTimeTextUnderSec.text = Mathf.Clamp(SecDisplayTime * 100, 0f, 99f).ToString("00");                  //少数第2位までを00hで出力
         if (Gamemanager.instance.timeAttackFlag) 
         {
             ResultTimeAttackTextMin.text = ((int)(timeAttackTime / 60)).ToString("d2");
             ResultTimeAttackTextSec.text = ((int)(timeAttackTime % 60)).ToString("d2");
-            ResultTimeAttackTextUnderSec.text = (SecTimeAttackTime * 100).ToString("00");
+            ResultTimeAttackTextUnderSec.text = Mathf.Clamp(SecTimeAttackTime * 100, 0f, 99f).ToString("00");
         }
     }
 }

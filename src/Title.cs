@@ -362,6 +362,8 @@ public class Title : MonoBehaviour
                     setBossLifeCandy.SetActive(false);
                     setTipsCandy.SetActive(false);
                     setQuitCandy.SetActive(false);
+                    setScreenCandy.SetActive(false);
+                    setDisplayCandy.SetActive(false);
                     setLangCandy.SetActive(false);
                 }
 

@@ -85,13 +85,13 @@ public class extraRecord : MonoBehaviour
         // Minutes and whole seconds from the float record, e.g. 83.47 gives "01" and "23".
         timeTextMin.text = ((int)(Gamemanager.instance.timeAttackHiRecord / 60f)).ToString("d2");
         timeTextSec.text = ((int)(Gamemanager.instance.timeAttackHiRecord % 60f)).ToString("d2");
-        // "00" rounds rather than truncates, so a fraction of 0.996 prints as "100".
-        timeTextUnderSec.text = (timeTemp * 100f).ToString("00");
+        // "00" rounds, so the hundredths stop at 99 rather than print 0.996 as "100".
+        timeTextUnderSec.text = Mathf.Clamp(timeTemp * 100f, 0f, 99f).ToString("00");
 
         surWaveText.text = Gamemanager.instance.survivalCount.ToString("d2");
 
         junkieTextMin.text = ((int)(Gamemanager.instance.junkieRecord / 60f)).ToString("d2");
         junkieTextSec.text = ((int)(Gamemanager.instance.junkieRecord % 60f)).ToString("d2");
-        junkieTextUnderSec.text = (junkieTemp * 100f).ToString("00");
+        junkieTextUnderSec.text = Mathf.Clamp(junkieTemp * 100f, 0f, 99f).ToString("00");
     }
 }

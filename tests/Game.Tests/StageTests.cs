@@ -192,7 +192,7 @@ public class StageTests : GameTest
         TextMeshProUGUI score = Get<Score_text>("ScoreText").scorePoint, lap = Get<Zandan>("Lap").zanBullet;
         Assert.Equal("<mspace=24px>3</mspace>", life.text);
         Assert.Equal("W-<mspace=16px>17</mspace>   <mspace=22px><size=130%><b>120</b></size></mspace>", boss.text);
-        Assert.Equal("0000000500", score.text);
+        Assert.Equal("<mspace=16px>0000000500</mspace>", score.text);
         Assert.Equal("WAVE  17", Get<Stage_text>("Stage").StagePoint.text);
         Assert.Equal("LAP 2", lap.text);
 
