@@ -158,6 +158,13 @@ public class StageTests : GameTest
         Assert.False(G.CountDownFlag);
         AudioClip beep = Layout.Get<AudioClip>(countDown, "countDownClip"), go = Layout.Get<AudioClip>(countDown, "countDownClipGo");
         Assert.Equal(new[] { beep, beep, beep, go }, countDown.GetComponent<AudioSource>().oneShots);
+
+        // A second countdown shows Ready and the wave again and beeps again.
+        G.CountDownFlag = true;
+        Host.Frame();
+        Assert.True(countDown.readyText.enabled && countDown.waveText.enabled);
+        Host.Run(3.5f);
+        Assert.Equal(new[] { beep, beep, beep, go, beep, beep, beep, go }, countDown.GetComponent<AudioSource>().oneShots);
     }
 
     [Fact]
@@ -185,7 +192,7 @@ public class StageTests : GameTest
         TextMeshProUGUI score = Get<Score_text>("ScoreText").scorePoint, lap = Get<Zandan>("Lap").zanBullet;
         Assert.Equal("<mspace=24px>3</mspace>", life.text);
         Assert.Equal("W-<mspace=16px>17</mspace>   <mspace=22px><size=130%><b>120</b></size></mspace>", boss.text);
-        Assert.Equal("0000000500", score.text);
+        Assert.Equal("<mspace=16px>0000000500</mspace>", score.text);
         Assert.Equal("WAVE  17", Get<Stage_text>("Stage").StagePoint.text);
         Assert.Equal("LAP 2", lap.text);
 
@@ -213,7 +220,7 @@ public class StageTests : GameTest
     }
 
     [Fact]
-    public void PauseStopsTheGameAndTheStartButtonResumesIt()
+    public void PauseStopsTheGameAndReturnOrTheStartButtonResumesIt()
     {
         StageScene.Build(g => g.gameSceneFlag = true);
         Host.Run(4.5f);
@@ -226,6 +233,9 @@ public class StageTests : GameTest
         Assert.Equal(0f, Time.timeScale);
         Assert.False(G.gameState);
         Assert.True(pause.pauseSetUI.activeSelf);
+        Host.Tap(KeyCode.Return);
+        Assert.True(G.gameState && Time.timeScale == 1f && !pause.pauseSetUI.activeSelf);
+        Host.Tap(KeyCode.Return);
         pause.OnStartButton();
         Assert.Equal(1f, Time.timeScale);
         Assert.True(G.gameState);
@@ -275,6 +285,19 @@ public class StageTests : GameTest
         Host.Run(8f);
         Assert.Equal("Scenes/Stage10", Scene);
         Assert.Equal((10, 10, 9, 0), (G.stageCount, G.waveCount, G.waveCountTemp, G.clearCount));
+    }
+
+    [Fact]
+    public void BossDownSlowMotionLastsFiveRealSeconds()
+    {
+        TitleScene.Common();
+        Layout.Make<flashColor>("displayFlash", f => f.gameObject.AddComponent<Image>().color = Color.clear);
+        Layout.Make<ClearEffect>("Enemy", c => c.clearEffect = Host.Prefab("ClearBurst", typeof(ParticleSystem)).GetComponent<ParticleSystem>());
+        G.bossLife = 0;
+        Host.Run(4.9f);
+        Assert.Equal(0.02f, Time.timeScale);
+        Host.Run(0.2f);
+        Assert.Equal(1f, Time.timeScale);
     }
 
     [Fact]
