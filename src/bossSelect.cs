@@ -57,7 +57,7 @@ public class bossSelect : MonoBehaviour
         recordTime -= recordTimeTemp;
         recordTimeMin.text = ((int)Gamemanager.instance.hiTimeRecord[bossNum - 1] / 60).ToString("d2");
         recordTimeSec.text = ((int)Gamemanager.instance.hiTimeRecord[bossNum - 1] % 60).ToString("d2");
-        recordTimeUnderSec.text = (recordTime * 100).ToString("00");
+        recordTimeUnderSec.text = Mathf.Clamp(recordTime * 100, 0f, 99f).ToString("00");
 
         //数字の切り替え
         if (bossNum <= 9)
