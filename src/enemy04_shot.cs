@@ -128,13 +128,13 @@ public class enemy04_shot : MonoBehaviour
                         GameObject bullet = Instantiate(enemyBulletObject, new Vector3(this.transform.position.x , this.transform.position.y+ 0.7f, this.transform.position.z), Quaternion.identity);
                         // The force vector is built from the muzzle's right axis, so the upper, middle
                         // and lower bullets spread the same way wherever the boss stands.
-                        bullet.GetComponent<Rigidbody>().AddForce(num * (new Vector3(this.transform.right.x + 0.5f, this.transform.right.y + PowShot, this.transform.right.z)) * normalBulletSpeedPowerUp);
+                        bullet.GetComponent<Rigidbody>().AddForce(num * (this.transform.right + new Vector3(0.5f, PowShot, 0)) * normalBulletSpeedPowerUp);
 
                         GameObject bullet2nd = Instantiate(enemyBulletObject, new Vector3(this.transform.position.x - 0.1f , this.transform.position.y , this.transform.position.z), Quaternion.identity);
                         bullet2nd.GetComponent<Rigidbody>().AddForce(num * this.transform.right * normalBulletSpeedPowerUp);
 
                         GameObject bullet3rd = Instantiate(enemyBulletObject, new Vector3(this.transform.position.x , this.transform.position.y -0.7f , this.transform.position.z), Quaternion.identity);
-                        bullet3rd.GetComponent<Rigidbody>().AddForce(num * (new Vector3(this.transform.right.x - 0.5f, this.transform.right.y - PowShot, this.transform.right.z)) * normalBulletSpeedPowerUp);
+                        bullet3rd.GetComponent<Rigidbody>().AddForce(num * (this.transform.right - new Vector3(0.5f, PowShot, 0)) * normalBulletSpeedPowerUp);
                         // Starts the next charge at a random head start in [0, marTime), so
                         // powered-up volleys come slightly irregularly rather than on a fixed
                         // beat.

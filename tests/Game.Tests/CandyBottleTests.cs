@@ -351,7 +351,7 @@ public class CandyBottleTests : GameTest
         Host.Run(1f);
         s.ctl.OnNorthButton(Canceled);
         Host.Run(0.5f);
-        Assert.Single(shots.Where(c => c == refused));
+        Assert.Single(shots, c => c == refused);
 
         Host.MouseDown(1);
         Host.Frame(0.005f);
