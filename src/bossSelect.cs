@@ -15,7 +15,7 @@ public class bossSelect : MonoBehaviour
     [SerializeField] private TextMeshProUGUI recordTimeSec;
     [SerializeField] private TextMeshProUGUI recordTimeUnderSec;
     private float recordTime;
-    private float recordTimeTemp;
+    private float recordWholeSeconds;
 
     [SerializeField] private GameObject leftArrow;
     [SerializeField] private GameObject rightArrow;
@@ -29,7 +29,7 @@ public class bossSelect : MonoBehaviour
     private string categoryShadow;
     private bool inputFlag;
     private bool selectFlag;
-    bool i;
+    bool pairNamesSwapped;
 
     public bool bLock; //ボタンロック
 
@@ -53,8 +53,8 @@ public class bossSelect : MonoBehaviour
         spriteResolverShadow.SetCategoryAndLabel(categoryShadow, bossNum.ToString());
 
         recordTime = Gamemanager.instance.hiTimeRecord[bossNum - 1];
-        recordTimeTemp = Mathf.Floor(recordTime);
-        recordTime -= recordTimeTemp;
+        recordWholeSeconds = Mathf.Floor(recordTime);
+        recordTime -= recordWholeSeconds;
         recordTimeMin.text = ((int)Gamemanager.instance.hiTimeRecord[bossNum - 1] / 60).ToString("d2");
         recordTimeSec.text = ((int)Gamemanager.instance.hiTimeRecord[bossNum - 1] % 60).ToString("d2");
         recordTimeUnderSec.text = Mathf.Clamp(recordTime * 100, 0f, 99f).ToString("00");
@@ -154,7 +154,7 @@ public class bossSelect : MonoBehaviour
                 }
                 break;
             case 7:
-                if (!i)
+                if (!pairNamesSwapped)
                 {
                     if (Gamemanager.instance.languageFlag == 0)
                     {
@@ -255,11 +255,11 @@ public class bossSelect : MonoBehaviour
     /// <param name="context"></param>
     public void OnSelect(InputAction.CallbackContext context)
     {
-        Vector2 worg = context.ReadValue<Vector2>();
+        Vector2 stickInput = context.ReadValue<Vector2>();
         //アクティブ時のみ入力可能
         if (!bLock && selectFlag)
         {
-            if (worg.x == 1)
+            if (stickInput.x == 1)
             {
                 if (!inputFlag)
                 {
@@ -277,14 +277,14 @@ public class bossSelect : MonoBehaviour
                     inputFlag = true;
                 }
             }
-            else if (worg.x == -1)
+            else if (stickInput.x == -1)
             {
                 if (!inputFlag)
                 {
                     //選択人数が2人以上まで入力可能
                     if (bossNum > 1)
                     {
-                        i = !i;
+                        pairNamesSwapped = !pairNamesSwapped;
                         bossNum -= 1;
                         audioSurce.PlayOneShot(selectClip);
                     }
