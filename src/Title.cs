@@ -168,7 +168,7 @@ public class Title : MonoBehaviour
     private GameObject instructionText;
 
     bool inputFlag = false;
-    bool inputFlag2 = false;
+    bool sideInputFlag = false;
 
     bool settingFlag = false;
     bool selectFlag = false;
@@ -920,30 +920,30 @@ public class Title : MonoBehaviour
         Vector2 stickInput = context.ReadValue<Vector2>();
         if (!selectFlag && !settingFlag && !extraFlag)
         {
-            // Exact ±1 on x toggles the help image once per push. inputFlag2 is shared with the
+            // Exact ±1 on x toggles the help image once per push. sideInputFlag is shared with the
             // junkie toggle below, so both can flip on the same push when exButtonCount is 4 on
             // the main menu.
             if (stickInput.x == 1)
             {
-                if (!inputFlag2)
+                if (!sideInputFlag)
                 {
-                    inputFlag2 = true;
+                    sideInputFlag = true;
                     instFlag = !instFlag;
                     audioSurce.PlayOneShot(selectClip);
                 }
             }
             else if (stickInput.x == -1)
             {
-                if (!inputFlag2)
+                if (!sideInputFlag)
                 {
-                    inputFlag2 = true;
+                    sideInputFlag = true;
                     instFlag = !instFlag;
                     audioSurce.PlayOneShot(selectClip);
                 }
             }
             else
             {
-                inputFlag2 = false;
+                sideInputFlag = false;
             }
         }
 
@@ -952,25 +952,25 @@ public class Title : MonoBehaviour
         {
             if (stickInput.x == 1)
             {
-                if (!inputFlag2)
+                if (!sideInputFlag)
                 {
-                    inputFlag2 = true;
+                    sideInputFlag = true;
                     junkFlag = !junkFlag;
                     audioSurce.PlayOneShot(selectClip);
                 }
             }
             else if (stickInput.x == -1)
             {
-                if (!inputFlag2)
+                if (!sideInputFlag)
                 {
-                    inputFlag2 = true;
+                    sideInputFlag = true;
                     junkFlag = !junkFlag;
                     audioSurce.PlayOneShot(selectClip);
                 }
             }
             else
             {
-                inputFlag2 = false;
+                sideInputFlag = false;
             }
         }
 
