@@ -12,7 +12,7 @@ public class extraRecord : MonoBehaviour
     [SerializeField] private TextMeshProUGUI timeTextMin;
     [SerializeField] private TextMeshProUGUI timeTextSec;
     [SerializeField] private TextMeshProUGUI timeTextUnderSec;
-    private float timeTemp;
+    private float timeAttackFraction;
 
     [SerializeField] private TextMeshProUGUI survivalText;
     [SerializeField] private TextMeshProUGUI surWaveText;
@@ -21,7 +21,7 @@ public class extraRecord : MonoBehaviour
     [SerializeField] private TextMeshProUGUI junkieTextMin;
     [SerializeField] private TextMeshProUGUI junkieTextSec;
     [SerializeField] private TextMeshProUGUI junkieTextUnderSec;
-    private float junkieTemp;
+    private float junkieFraction;
 
     [SerializeField] private Title titleScr;
 
@@ -33,8 +33,8 @@ public class extraRecord : MonoBehaviour
         // Keeps only the fractional part of the record, e.g. 83.47 gives 0.47, shown later as
         // hundredths "47". Read once in Start, so a record changed while this screen is open only
         // updates minutes and seconds.
-        timeTemp = Gamemanager.instance.timeAttackHiRecord - (int)Gamemanager.instance.timeAttackHiRecord;
-        junkieTemp = Gamemanager.instance.junkieRecord - (int)Gamemanager.instance.junkieRecord;
+        timeAttackFraction = Gamemanager.instance.timeAttackHiRecord - (int)Gamemanager.instance.timeAttackHiRecord;
+        junkieFraction = Gamemanager.instance.junkieRecord - (int)Gamemanager.instance.junkieRecord;
     }
 
     private void Update()
@@ -86,12 +86,12 @@ public class extraRecord : MonoBehaviour
         timeTextMin.text = ((int)(Gamemanager.instance.timeAttackHiRecord / 60f)).ToString("d2");
         timeTextSec.text = ((int)(Gamemanager.instance.timeAttackHiRecord % 60f)).ToString("d2");
         // "00" rounds, so the hundredths stop at 99 rather than print 0.996 as "100".
-        timeTextUnderSec.text = Mathf.Clamp(timeTemp * 100f, 0f, 99f).ToString("00");
+        timeTextUnderSec.text = Mathf.Clamp(timeAttackFraction * 100f, 0f, 99f).ToString("00");
 
         surWaveText.text = Gamemanager.instance.survivalCount.ToString("d2");
 
         junkieTextMin.text = ((int)(Gamemanager.instance.junkieRecord / 60f)).ToString("d2");
         junkieTextSec.text = ((int)(Gamemanager.instance.junkieRecord % 60f)).ToString("d2");
-        junkieTextUnderSec.text = Mathf.Clamp(junkieTemp * 100f, 0f, 99f).ToString("00");
+        junkieTextUnderSec.text = Mathf.Clamp(junkieFraction * 100f, 0f, 99f).ToString("00");
     }
 }
