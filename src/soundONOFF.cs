@@ -5,14 +5,14 @@ using UnityEngine;
 public class soundONOFF : MonoBehaviour
 {
     private bool inputFlag;
-    private bool audioFlag;
+    private bool soundOff;
     [SerializeField]
     private TextMeshProUGUI audioTxt;
 
     void Update()
     {
         // Writes the global volume every frame, so the flag alone decides sound.
-        if (!audioFlag)
+        if (!soundOff)
         {
             AudioListener.volume = 1;
             audioTxt.text = "SOUND ON";
@@ -26,6 +26,6 @@ public class soundONOFF : MonoBehaviour
 
     public void Onclick()
     {
-        audioFlag = !audioFlag;
+        soundOff = !soundOff;
     }
 }
