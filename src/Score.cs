@@ -266,9 +266,9 @@ public class Score : MonoBehaviour
         if (push) {
             time += Time.deltaTime;
             // Shows the seconds left rounded up, for example 4 − 1.2 shows 3.
-            float timeSet = Mathf.Ceil(delTime - time);
+            float secondsLeft = Mathf.Ceil(delTime - time);
             delCount.color = Color.black;
-            delCount.text = "SAVE DATA Delete      " +  timeSet;
+            delCount.text = "SAVE DATA Delete      " +  secondsLeft;
 
         } else {
             time = 0.0f;
