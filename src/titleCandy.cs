@@ -18,9 +18,6 @@ public class titleCandy : MonoBehaviour
 
     private void Update()
     {
-        var rb = GetComponent<Rigidbody>();
-
-        var addForce = new Vector3(transform.position.x * maxSpeed, transform.position.y * maxSpeed, 0f);
     }
 
     private void OnCollisionEnter(Collision collision)
