@@ -353,15 +353,15 @@ public class Score : MonoBehaviour
     }
 
     public string LoadRankData(string rankFile) {
-        string loadRankLog = "";
+        string encryptedText = "";
 
         // Throws if the file is missing or unreadable; Start checks that it exists first.
         StreamReader reader = new StreamReader(this.jsonpath);
 
-        loadRankLog = reader.ReadToEnd();
+        encryptedText = reader.ReadToEnd();
         reader.Close();
 
-        return loadRankLog;
+        return encryptedText;
     }
 
     public RankFile LoadRankFile(string decrypted) {
