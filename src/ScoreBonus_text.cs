@@ -12,7 +12,7 @@ public class ScoreBonus_text : MonoBehaviour
 
     public int clearPoint;   //ボスのクリア得点
 
-    private int bulletCount;    //残弾
+    private int shotsUsed;    //残弾
 
     private int bossCount;      //ボス残機
 
@@ -43,7 +43,7 @@ public class ScoreBonus_text : MonoBehaviour
     {
         // This is the number of shots used so far, not the number left. For example, a max of 50
         // with 38 remaining gives 12.
-        bulletCount = maxBullet - Gamemanager.instance.remainingBullet;
+        shotsUsed = maxBullet - Gamemanager.instance.remainingBullet;
 
         // This runs every frame after the boss is defeated, so the texts and resultScore are
         // recomputed each frame from the current playerScore.
@@ -69,7 +69,7 @@ public class ScoreBonus_text : MonoBehaviour
             // The tiers compare shots used with the boss life captured at Start. With bossCount
             // 10, fewer than 10 shots gets the super bonus, under 20 gets the full scoreBonus,
             // under 30 gets half, and under 40 gets a third, using integer division.
-            if(bossCount > bulletCount)
+            if(bossCount > shotsUsed)
             {   //ボス残機に対して残弾が少ないと
                 under = true;
                 score += Gamemanager.instance.superScoreBonus;  //Ｓスコア加算
@@ -81,9 +81,9 @@ public class ScoreBonus_text : MonoBehaviour
 
                 Gamemanager.instance.resultScore = resultScore;
             }
-            else if (bossCount <= bulletCount)
+            else if (bossCount <= shotsUsed)
             {   //ボス残機に対して使った残弾の方が多いと
-                if (bossCount * 2 > bulletCount)
+                if (bossCount * 2 > shotsUsed)
                 {   //ボス残機の２倍より少ないと
                     overtow = true;
                     score += Gamemanager.instance.scoreBonus;    //Ｓ評価ほどのスコアボーナスではない
@@ -95,7 +95,7 @@ public class ScoreBonus_text : MonoBehaviour
 
                     Gamemanager.instance.resultScore = resultScore;
                 }
-                else if (bossCount * 3 > bulletCount)
+                else if (bossCount * 3 > shotsUsed)
                 {   //ボス残機の３倍より少ないと
                     overthree = true;
                     score += Gamemanager.instance.scoreBonus / 2;    //Ｓ評価よりスコアボーナスが低い
@@ -107,7 +107,7 @@ public class ScoreBonus_text : MonoBehaviour
 
                     Gamemanager.instance.resultScore = resultScore;     //最終得点
                 }
-                else if (bossCount * 4 > bulletCount)
+                else if (bossCount * 4 > shotsUsed)
                 {   //ボス残機の４倍より少ないと
                     overfour = true;
                     score += Gamemanager.instance.scoreBonus / 3;    
