@@ -14,7 +14,7 @@ public class ScoreBonus_text : MonoBehaviour
 
     private int shotsUsed;    //残弾
 
-    private int bossCount;      //ボス残機
+    private int startBossLife;      //ボス残機
 
     private int playerLife;     //自機残機
 
@@ -34,7 +34,7 @@ public class ScoreBonus_text : MonoBehaviour
     private void Start()
     {
         clearPoint = Gamemanager.instance.clearPoint;
-        bossCount = Gamemanager.instance.bossLife;
+        startBossLife = Gamemanager.instance.bossLife;
         playerLife = Gamemanager.instance.playerLifePoint;
         maxBullet = Gamemanager.instance.remainingBullet;
     }
@@ -66,10 +66,10 @@ public class ScoreBonus_text : MonoBehaviour
                 score += Gamemanager.instance.noDamageBonus;
             }
 
-            // The tiers compare shots used with the boss life captured at Start. With bossCount
+            // The tiers compare shots used with the boss life captured at Start. With startBossLife
             // 10, fewer than 10 shots gets the super bonus, under 20 gets the full scoreBonus,
             // under 30 gets half, and under 40 gets a third, using integer division.
-            if(bossCount > shotsUsed)
+            if(startBossLife > shotsUsed)
             {   //ボス残機に対して残弾が少ないと
                 under = true;
                 score += Gamemanager.instance.superScoreBonus;  //Ｓスコア加算
@@ -81,9 +81,9 @@ public class ScoreBonus_text : MonoBehaviour
 
                 Gamemanager.instance.resultScore = resultScore;
             }
-            else if (bossCount <= shotsUsed)
+            else if (startBossLife <= shotsUsed)
             {   //ボス残機に対して使った残弾の方が多いと
-                if (bossCount * 2 > shotsUsed)
+                if (startBossLife * 2 > shotsUsed)
                 {   //ボス残機の２倍より少ないと
                     overtow = true;
                     score += Gamemanager.instance.scoreBonus;    //Ｓ評価ほどのスコアボーナスではない
@@ -95,7 +95,7 @@ public class ScoreBonus_text : MonoBehaviour
 
                     Gamemanager.instance.resultScore = resultScore;
                 }
-                else if (bossCount * 3 > shotsUsed)
+                else if (startBossLife * 3 > shotsUsed)
                 {   //ボス残機の３倍より少ないと
                     overthree = true;
                     score += Gamemanager.instance.scoreBonus / 2;    //Ｓ評価よりスコアボーナスが低い
@@ -107,7 +107,7 @@ public class ScoreBonus_text : MonoBehaviour
 
                     Gamemanager.instance.resultScore = resultScore;     //最終得点
                 }
-                else if (bossCount * 4 > shotsUsed)
+                else if (startBossLife * 4 > shotsUsed)
                 {   //ボス残機の４倍より少ないと
                     overfour = true;
                     score += Gamemanager.instance.scoreBonus / 3;    
