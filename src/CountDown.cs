@@ -32,11 +32,11 @@ public class CountDown : MonoBehaviour
     private AudioClip countDownClipGo;
 
 
-    private bool cdFlag;
-    private bool cdFlag1;
+    private bool threeBeeped;
+    private bool twoBeeped;
     private bool cdFlag2;
-    private bool cdFlag3;
-    private bool cdFlag4;
+    private bool oneBeeped;
+    private bool goBeeped;
 
     void Start()
     {
@@ -78,7 +78,7 @@ public class CountDown : MonoBehaviour
                 time = Gamemanager.instance.CountDownTime;
                 this.readyText.enabled = true;
                 waveText.enabled = true;
-                cdFlag = cdFlag1 = cdFlag3 = cdFlag4 = false;
+                threeBeeped = twoBeeped = oneBeeped = goBeeped = false;
             }
 
 
@@ -86,35 +86,35 @@ public class CountDown : MonoBehaviour
             // shows its first numbers silently.
             if (countTime <= 3 && countTime > 2)
             {
-                if(cdFlag == false)
+                if(threeBeeped == false)
                 {
                     countDownAudio.PlayOneShot(countDownClip);
-                    cdFlag = true;
+                    threeBeeped = true;
                 }
 
             }
             else if ((countTime <= 2) && (countTime > 1))
             {
-                if (cdFlag1 == false)
+                if (twoBeeped == false)
                 {
                     countDownAudio.PlayOneShot(countDownClip);
-                    cdFlag1 = true;
+                    twoBeeped = true;
                 }
 
             }
             else if ((countTime <= 1) && (countTime > 0))
             {
-                if (cdFlag3 == false)
+                if (oneBeeped == false)
                 {
                     countDownAudio.PlayOneShot(countDownClip);
-                    cdFlag3 = true;
+                    oneBeeped = true;
                 }
 
             }
-            else if((time <= 0) && (cdFlag4 == false))
+            else if((time <= 0) && (goBeeped == false))
             {
                 countDownAudio.PlayOneShot(countDownClipGo);
-                cdFlag4 = true;
+                goBeeped = true;
             }
 
         }
