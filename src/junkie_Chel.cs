@@ -79,51 +79,51 @@ public class junkie_Chel : MonoBehaviour
             // per-band flag limits each beep to once.
             if (countTime <= 5f && countTime > 4f)
             {
-                if (!cdFlag5)
+                if (!fiveBeeped)
                 {
                     audioSurce.PlayOneShot(countDownClip);
-                    cdFlag5 = true;
+                    fiveBeeped = true;
                 }
             }
             else if (countTime <= 4f && countTime > 3f)
             {
-                if (!cdFlag6)
+                if (!fourBeeped)
                 {
                     audioSurce.PlayOneShot(countDownClip);
-                    cdFlag6 = true;
+                    fourBeeped = true;
                 }
             }
             else if (countTime <= 3f && countTime > 2f)
             {
-                if (!cdFlag)
+                if (!threeBeeped)
                 {
                     audioSurce.PlayOneShot(countDownClip);
-                    cdFlag = true;
+                    threeBeeped = true;
                 }
             }
             else if (countTime <= 2f && countTime > 1f)
             {
-                if (!cdFlag1)
+                if (!twoBeeped)
                 {
                     audioSurce.PlayOneShot(countDownClip);
-                    cdFlag1 = true;
+                    twoBeeped = true;
                 }
             }
             else if (countTime <= 1f && countTime > 0.1f)
             {
-                if (!cdFlag3)
+                if (!oneBeeped)
                 {
                     audioSurce.PlayOneShot(countDownClip);
-                    cdFlag3 = true;
+                    oneBeeped = true;
                 }
             }
             else if (countTime <= 0.1f)
             {
-                if (!cdFlag4)
+                if (!explosionSounded)
                 {
                     bombSurce.PlayOneShot(bombClip, 0.3f);
                     bombSurce.PlayOneShot(bombClip2, 0.3f);
-                    cdFlag4 = true;
+                    explosionSounded = true;
                     bombFlag = true;
                 }
             }
@@ -169,13 +169,13 @@ public class junkie_Chel : MonoBehaviour
         }
     }
 
-    bool cdFlag = false;
-    bool cdFlag1 = false;
+    bool threeBeeped = false;
+    bool twoBeeped = false;
     bool cdFlag2 = false;
-    bool cdFlag3 = false;
-    bool cdFlag4 = false;
-    bool cdFlag5 = false;
-    bool cdFlag6 = false;
+    bool oneBeeped = false;
+    bool explosionSounded = false;
+    bool fiveBeeped = false;
+    bool fourBeeped = false;
     float t = 0;
     public void AreaEffe()
     {
