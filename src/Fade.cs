@@ -11,7 +11,7 @@ public class Fade : MonoBehaviour
     public static bool isFadeInstance;
     public float alpha;
     public SceneChange sceneChange;
-    private GameObject fadeUI;
+    private GameObject uiCanvas;
     private bool changeLock;
 
     private void Start()
@@ -56,7 +56,7 @@ public class Fade : MonoBehaviour
 
         // Looked up every frame because the Canvas is replaced on each scene load and FadeOut must
         // hide the current one.
-        fadeUI = GameObject.Find("Canvas");
+        uiCanvas = GameObject.Find("Canvas");
 
         //ゲームオーバーになったらフェード
         if (!Gamemanager.instance.gameState && alpha >= 1f)
@@ -109,7 +109,7 @@ public class Fade : MonoBehaviour
         {
             changeLock = true;
             Gamemanager.instance.gameState = false;
-            fadeUI.SetActive(false);
+            uiCanvas.SetActive(false);
             Gamemanager.instance.isFadeOut = true;
             Gamemanager.instance.isFadeIn = false;
             StartCoroutine("fadeOutCoroutine");
