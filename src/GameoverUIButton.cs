@@ -17,7 +17,7 @@ public class GameoverUIButton : MonoBehaviour
 
     public GameObject fadeObject;
     public Fade fadeOut;
-    private bool rearyFlag;
+    private bool quitArmed;
     [SerializeField] public TextMeshProUGUI quitText;
     [SerializeField] GameObject gamePauseUI;
 
@@ -52,7 +52,7 @@ public class GameoverUIButton : MonoBehaviour
             quiteButton.Select();
             retryButtonOBj.SetActive(false);
         }
-        else if (rearyFlag)
+        else if (quitArmed)
         {
             Gamemanager.instance.scoreSceneFlag = true;
             Gamemanager.instance.gameSceneFlag = false;
@@ -94,9 +94,9 @@ public class GameoverUIButton : MonoBehaviour
         {
             // The first press only arms the quit and changes the label; a second press carries it
             // out.
-            if (!rearyFlag)
+            if (!quitArmed)
             {
-                rearyFlag = true;
+                quitArmed = true;
                 quitText.text = "本当に?/Really?";
             }
             else
@@ -137,7 +137,7 @@ public class GameoverUIButton : MonoBehaviour
     public void QuitExit()
     {
         // Disarms the quit and restores the label, for when focus leaves the quit button.
-        rearyFlag = false;
+        quitArmed = false;
         quitText.text = "もうやめる/Quit";
     }
 
