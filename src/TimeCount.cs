@@ -37,7 +37,7 @@ public class TimeCount : MonoBehaviour
     private float SecTimeAttackTime;
     private float timeAttackHiTime;
     private float junkieHiTime;
-    private bool inputFlag;
+    private bool recordsStored;
     private float hiScoreTime;
 
     // Start is called before the first frame update
@@ -116,11 +116,11 @@ public class TimeCount : MonoBehaviour
         
         if (Gamemanager.instance.bossLife <= 0)
         {
-            // inputFlag makes the record updates run once per boss defeat, while ResultText keeps
+            // recordsStored makes the record updates run once per boss defeat, while ResultText keeps
             // refreshing every frame.
-            if (!inputFlag)
+            if (!recordsStored)
             {
-                inputFlag = true;
+                recordsStored = true;
                 if (Gamemanager.instance.timeAttackFlag) 
                 {
                     ResultTimeAttackText.SetActive(true);
