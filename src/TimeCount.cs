@@ -32,9 +32,9 @@ public class TimeCount : MonoBehaviour
     private float hiDisplayTime;
     private float hiSecDisplayTime;
     private float displayTime;
-    private float SecDisplayTime;
+    private float displayTimeFraction;
     private float timeAttackTime;
-    private float SecTimeAttackTime;
+    private float timeAttackTimeFraction;
     private float timeAttackHiTime;
     private float junkieHiTime;
     private bool recordsStored;
@@ -58,7 +58,7 @@ public class TimeCount : MonoBehaviour
                  // and the fraction below starts at 0.75.
                  timeAttackTime += Gamemanager.instance.timeRecord[i];
             }
-            SecTimeAttackTime = timeAttackTime - (int)timeAttackTime;
+            timeAttackTimeFraction = timeAttackTime - (int)timeAttackTime;
         }
         else
         {
@@ -82,21 +82,21 @@ public class TimeCount : MonoBehaviour
             if (Gamemanager.instance.timeAttackFlag) 
             {
                 timeAttackTime += Time.unscaledDeltaTime;
-                SecTimeAttackTime += Time.unscaledDeltaTime;
+                timeAttackTimeFraction += Time.unscaledDeltaTime;
             }
             displayTime += Time.unscaledDeltaTime;
-            SecDisplayTime += Time.unscaledDeltaTime;
+            displayTimeFraction += Time.unscaledDeltaTime;
         }
         // Only the fraction of a second is kept for the hundredths field. For example, 1.02
         // becomes 0.02 and shows as 02. Both fractions wrap at a whole second, and "00" rounds, so
         // the field stops at 99.
-        if (SecDisplayTime >= 1f)
+        if (displayTimeFraction >= 1f)
         {
-            SecDisplayTime--;
+            displayTimeFraction--;
         }
-        if(SecTimeAttackTime >= 1f) 
+        if(timeAttackTimeFraction >= 1f) 
         {
-            SecTimeAttackTime--;
+            timeAttackTimeFraction--;
         }
         
         if (!Gamemanager.instance.timeAttackFlag)
@@ -105,13 +105,13 @@ public class TimeCount : MonoBehaviour
             // example, 125.4 seconds shows as 02, 05 and 40.
             timeTextMin.text = "<mspace=16px>" + ((int)(displayTime / 60)).ToString("d2") + "</mspace>";
             timeTextSec.text = "<mspace=16px>" + ((int)displayTime % 60).ToString("d2") + "</mspace>";
-            timeTextUnderSec.text = "<mspace=16px>" + Mathf.Clamp(SecDisplayTime * 100, 0f, 99f).ToString("00") + "</mspace>";
+            timeTextUnderSec.text = "<mspace=16px>" + Mathf.Clamp(displayTimeFraction * 100, 0f, 99f).ToString("00") + "</mspace>";
         }
         else 
         {
             timeAttackTextMin.text = "<mspace=16px>" + ((int)(timeAttackTime / 60)).ToString("d2") + "</mspace>";
             timeAttackTextSec.text = "<mspace=16px>" + ((int)(timeAttackTime % 60)).ToString("d2") + "</mspace>";
-            timeAttackTextUnderSec.text = "<mspace=16px>" + Mathf.Clamp(SecTimeAttackTime * 100, 0f, 99f).ToString("00") + "</mspace>";
+            timeAttackTextUnderSec.text = "<mspace=16px>" + Mathf.Clamp(timeAttackTimeFraction * 100, 0f, 99f).ToString("00") + "</mspace>";
         }
         
         if (Gamemanager.instance.bossLife <= 0)
@@ -169,12 +169,12 @@ public class TimeCount : MonoBehaviour
     {
         ResultTimeTextMin.text = ((int)(displayTime / 60)).ToString("d2");
         ResultTimeTextSec.text = ((int)(displayTime)%60).ToString("d2");                      //秒を2桁で表示
-        ResultTimeTextUnderSec.text = Mathf.Clamp(SecDisplayTime * 100, 0f, 99f).ToString("00");                  //少数第2位までを00hで出力
+        ResultTimeTextUnderSec.text = Mathf.Clamp(displayTimeFraction * 100, 0f, 99f).ToString("00");                  //少数第2位までを00hで出力
         if (Gamemanager.instance.timeAttackFlag) 
         {
             ResultTimeAttackTextMin.text = ((int)(timeAttackTime / 60)).ToString("d2");
             ResultTimeAttackTextSec.text = ((int)(timeAttackTime % 60)).ToString("d2");
-            ResultTimeAttackTextUnderSec.text = Mathf.Clamp(SecTimeAttackTime * 100, 0f, 99f).ToString("00");
+            ResultTimeAttackTextUnderSec.text = Mathf.Clamp(timeAttackTimeFraction * 100, 0f, 99f).ToString("00");
         }
     }
 }
