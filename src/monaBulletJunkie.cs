@@ -73,9 +73,9 @@ public class monaBulletJunkie : MonoBehaviour
     /// <summary>
     /// Locks the departing body to its dominant axis of motion; equal speeds change nothing.
     /// </summary>
-    public void OnCollisionExit(Collision collider)
+    public void OnCollisionExit(Collision collision)
     {
-        Rigidbody rb = collider.gameObject.GetComponent<Rigidbody>();
+        Rigidbody rb = collision.gameObject.GetComponent<Rigidbody>();
         float velocityX = Mathf.Abs(rb.velocity.x);
         float velocityY = Mathf.Abs(rb.velocity.y);
 
