@@ -113,7 +113,7 @@ public class Bullet_Col : MonoBehaviour
     //当たり判定のエフェクト
     public void ShotEffe()
     {
-        var col = Instantiate(colEffect) as ParticleSystem;
+        var col = Instantiate(colEffect);
 
         col.transform.position = transform.position;
         col.Play();
@@ -123,7 +123,7 @@ public class Bullet_Col : MonoBehaviour
     //アタリ判定無効のエフェクト
     public void GuardEffe()
     {
-        var col = Instantiate(guardColEffect) as ParticleSystem;
+        var col = Instantiate(guardColEffect);
 
         col.transform.position = transform.position;
         col.Play();

@@ -14,7 +14,7 @@ public class Bullet_EneCol : MonoBehaviour
 
     public void EneColEffe()
     {
-        var col = Instantiate(eneColEffect) as ParticleSystem;
+        var col = Instantiate(eneColEffect);
 
         col.transform.position = transform.position;
         col.Play();
