@@ -8,13 +8,11 @@ public class ParticleCollision : MonoBehaviour{
       // Only objects tagged Player or Enemy react. Any other object the particles touch is
       // ignored.
       if (other.gameObject.tag == "Player"){
-          player_damage player_damageScript = other.GetComponent<player_damage>();
-          player_damageScript.Damage();
+          other.GetComponent<player_damage>().Damage();
       }
 
     if (other.gameObject.tag == "Enemy"){
-        enemy_damage enemyDa = other.GetComponent<enemy_damage>();
-        enemyDa.EnemyDamage();
+        other.GetComponent<enemy_damage>().EnemyDamage();
     }
 }
 }
