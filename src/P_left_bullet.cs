@@ -33,7 +33,7 @@ public class P_left_bullet : MonoBehaviour
     [SerializeField]
     private float flashTime;
 
-    private bool inputFlag;
+    private bool spriteHidden;
 
     [HeaderAttribute("消えるまでの点滅カウント")]
     [SerializeField]
@@ -96,12 +96,12 @@ public class P_left_bullet : MonoBehaviour
                 t += Time.deltaTime;
                 if (t > flashTime)
                 {
-                    inputFlag = !inputFlag;
+                    spriteHidden = !spriteHidden;
                     count++;
                     t = 0.0f;
                 }
 
-                if (!inputFlag)
+                if (!spriteHidden)
                 {
                     candySpr.enabled = true;
                 } else
