@@ -12,7 +12,7 @@ public class faceChange : MonoBehaviour
     [SerializeField] private float time;
     [SerializeField] private float time2;
     private float t;
-    private bool tFlag;
+    private bool flashOn;
 
     [SerializeField] private int lp1;
     [SerializeField] private int lp2;
@@ -45,17 +45,17 @@ public class faceChange : MonoBehaviour
                 time = time2;
             }
         }
-        else tFlag = false;
+        else flashOn = false;
 
         // Each time the interval passes the overlay toggles, giving a blink period of twice the
         // interval.
         if(time < t)
         {
-            tFlag = !tFlag;
+            flashOn = !flashOn;
             t = 0f;
         }
 
-        if(tFlag)
+        if(flashOn)
         {
             if (Gamemanager.instance.playerLifePoint <= lp2)
             {
