@@ -8,7 +8,7 @@ public class player_left : MonoBehaviour
     public SphereCollider playerCol;
     public GameObject playerObj;
     //プレイヤーの弾に関する情報
-    private GameObject player_left_shot;
+    private GameObject playerShotObj;
     private player_left_shot playerShotScr;
     //プレイヤーの移動に関するを情報
     private Vector2 pMove;
@@ -34,8 +34,8 @@ public class player_left : MonoBehaviour
         playerObj = GameObject.Find("Player_left");
         playerCol.radius = ColSize;
         //プレイヤーの弾に関する情報のObj等取得
-        player_left_shot = GameObject.Find("Player_left_bullet");
-        playerShotScr = player_left_shot.GetComponent<player_left_shot>();
+        playerShotObj = GameObject.Find("Player_left_bullet");
+        playerShotScr = playerShotObj.GetComponent<player_left_shot>();
 
     }
     void FixedUpdate()
