@@ -41,7 +41,7 @@ public class player_left : MonoBehaviour
     void FixedUpdate()
     {
         //プレイヤーのvector2情報取得
-        Vector2 l_Move = (Vector2)transform.position;
+        Vector2 newPos = (Vector2)transform.position;
 
         //ゲーム内プレイヤーのサイズをポーズ画面に表示しているプレイヤーの大きさに反映させる
         transform.localScale = new Vector3(Gamemanager.instance.player_size[Gamemanager.instance.player_index],Gamemanager.instance.player_size[Gamemanager.instance.player_index],Gamemanager.instance.player_size[Gamemanager.instance.player_index]);
@@ -74,7 +74,7 @@ public class player_left : MonoBehaviour
                 mFlag = true;
             }
             //現在のプレイヤーのxポジションにフォワードの変数を加え前進
-            l_Move.x = Gamemanager.instance.xPosition + forward;
+            newPos.x = Gamemanager.instance.xPosition + forward;
             //連射ボタンが押されたらボタンが離されるまで上下移動ボタンを使用できない
             pMove.y = 0;
             //無敵時間を使う
@@ -87,7 +87,7 @@ public class player_left : MonoBehaviour
         //現在押されてなかったらガードのフラグを切る
         else if(!Gamemanager.instance.Button_R){
         // Releasing R puts x back to base and ends blocking.
-        l_Move.x = Gamemanager.instance.xPosition;
+        newPos.x = Gamemanager.instance.xPosition;
         Gamemanager.instance.colMove = false;
         mFlag = false;
         CancelInvoke("Muteki");
@@ -96,7 +96,7 @@ public class player_left : MonoBehaviour
         //射出可能でなかったら位置を元に戻す
         if(!playerShotScr.readyShotFlag){
             // No forward dash while shooting is disabled after a hit.
-            l_Move.x = Gamemanager.instance.xPosition;
+            newPos.x = Gamemanager.instance.xPosition;
         }
 
         //上下に行けないようにする
@@ -111,9 +111,9 @@ public class player_left : MonoBehaviour
         //ポーズ中移動しないようにする
         if(Gamemanager.instance.gameState){
             //移動処理　速度はゲーム内のをポーズ画面で調整した数字を採用
-            l_Move.y += Gamemanager.instance.player_left_speed[Gamemanager.instance.player_index] * pMove.y;
+            newPos.y += Gamemanager.instance.player_left_speed[Gamemanager.instance.player_index] * pMove.y;
             //xのスピードを足したポジションをプレイヤーのポジションに反映させる
-            transform.position = l_Move;
+            transform.position = newPos;
         }
     }
     #region 上下移動制限の関するメソッド
