@@ -102,10 +102,10 @@ public class player_left : MonoBehaviour
         //上下に行けないようにする
         if(upGround && pMove.y > 0){
             // At a wall, movement toward it is zeroed; movement away is still allowed.
-            pMove =  new Vector2(0, 0);
+            pMove =  Vector2.zero;
         }
         else if(downGround && pMove.y < 0){
-            pMove =  new Vector2(0, 0);
+            pMove =  Vector2.zero;
         }
 
         //ポーズ中移動しないようにする
