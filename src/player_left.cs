@@ -13,7 +13,7 @@ public class player_left : MonoBehaviour
     //プレイヤーの移動に関するを情報
     private Vector2 pMove;
     private Vector2 axis;
-    private bool mFlag;
+    private bool mutekiStarted;
     //プレイヤーの移動制限に関する情報
     public bool upGround;
     public bool downGround;
@@ -67,11 +67,11 @@ public class player_left : MonoBehaviour
         //連射ボタンが押されたら
         if(Gamemanager.instance.Button_R){
             //無敵時間及び、モーションを前進させる
-            if(!Gamemanager.instance.colMove && !mFlag){
-                // mFlag lets colMove start only once per press. After Muteki clears it, it stays
+            if(!Gamemanager.instance.colMove && !mutekiStarted){
+                // mutekiStarted lets colMove start only once per press. After Muteki clears it, it stays
                 // off until R is released.
                 Gamemanager.instance.colMove = true;
-                mFlag = true;
+                mutekiStarted = true;
             }
             //現在のプレイヤーのxポジションにフォワードの変数を加え前進
             newPos.x = Gamemanager.instance.xPosition + forward;
@@ -89,7 +89,7 @@ public class player_left : MonoBehaviour
         // Releasing R puts x back to base and ends blocking.
         newPos.x = Gamemanager.instance.xPosition;
         Gamemanager.instance.colMove = false;
-        mFlag = false;
+        mutekiStarted = false;
         CancelInvoke("Muteki");
         }
 
