@@ -8,12 +8,12 @@ public class player_left : MonoBehaviour
     public SphereCollider playerCol;
     public GameObject playerObj;
     //プレイヤーの弾に関する情報
-    private GameObject player_left_shot;
+    private GameObject playerShotObj;
     private player_left_shot playerShotScr;
     //プレイヤーの移動に関するを情報
     private Vector2 pMove;
     private Vector2 axis;
-    private bool mFlag;
+    private bool mutekiStarted;
     //プレイヤーの移動制限に関する情報
     public bool upGround;
     public bool downGround;
@@ -34,14 +34,14 @@ public class player_left : MonoBehaviour
         playerObj = GameObject.Find("Player_left");
         playerCol.radius = ColSize;
         //プレイヤーの弾に関する情報のObj等取得
-        player_left_shot = GameObject.Find("Player_left_bullet");
-        playerShotScr = player_left_shot.GetComponent<player_left_shot>();
+        playerShotObj = GameObject.Find("Player_left_bullet");
+        playerShotScr = playerShotObj.GetComponent<player_left_shot>();
 
     }
     void FixedUpdate()
     {
         //プレイヤーのvector2情報取得
-        Vector2 l_Move = (Vector2)transform.position;
+        Vector2 newPos = (Vector2)transform.position;
 
         //ゲーム内プレイヤーのサイズをポーズ画面に表示しているプレイヤーの大きさに反映させる
         transform.localScale = new Vector3(Gamemanager.instance.player_size[Gamemanager.instance.player_index],Gamemanager.instance.player_size[Gamemanager.instance.player_index],Gamemanager.instance.player_size[Gamemanager.instance.player_index]);
@@ -67,14 +67,14 @@ public class player_left : MonoBehaviour
         //連射ボタンが押されたら
         if(Gamemanager.instance.Button_R){
             //無敵時間及び、モーションを前進させる
-            if(!Gamemanager.instance.colMove && !mFlag){
-                // mFlag lets colMove start only once per press. After Muteki clears it, it stays
+            if(!Gamemanager.instance.colMove && !mutekiStarted){
+                // mutekiStarted lets colMove start only once per press. After Muteki clears it, it stays
                 // off until R is released.
                 Gamemanager.instance.colMove = true;
-                mFlag = true;
+                mutekiStarted = true;
             }
             //現在のプレイヤーのxポジションにフォワードの変数を加え前進
-            l_Move.x = Gamemanager.instance.xPosition + forward;
+            newPos.x = Gamemanager.instance.xPosition + forward;
             //連射ボタンが押されたらボタンが離されるまで上下移動ボタンを使用できない
             pMove.y = 0;
             //無敵時間を使う
@@ -87,33 +87,33 @@ public class player_left : MonoBehaviour
         //現在押されてなかったらガードのフラグを切る
         else if(!Gamemanager.instance.Button_R){
         // Releasing R puts x back to base and ends blocking.
-        l_Move.x = Gamemanager.instance.xPosition;
+        newPos.x = Gamemanager.instance.xPosition;
         Gamemanager.instance.colMove = false;
-        mFlag = false;
+        mutekiStarted = false;
         CancelInvoke("Muteki");
         }
 
         //射出可能でなかったら位置を元に戻す
         if(!playerShotScr.readyShotFlag){
             // No forward dash while shooting is disabled after a hit.
-            l_Move.x = Gamemanager.instance.xPosition;
+            newPos.x = Gamemanager.instance.xPosition;
         }
 
         //上下に行けないようにする
         if(upGround && pMove.y > 0){
             // At a wall, movement toward it is zeroed; movement away is still allowed.
-            pMove =  new Vector2(0, 0);
+            pMove =  Vector2.zero;
         }
         else if(downGround && pMove.y < 0){
-            pMove =  new Vector2(0, 0);
+            pMove =  Vector2.zero;
         }
 
         //ポーズ中移動しないようにする
         if(Gamemanager.instance.gameState){
             //移動処理　速度はゲーム内のをポーズ画面で調整した数字を採用
-            l_Move.y += Gamemanager.instance.player_left_speed[Gamemanager.instance.player_index] * pMove.y;
+            newPos.y += Gamemanager.instance.player_left_speed[Gamemanager.instance.player_index] * pMove.y;
             //xのスピードを足したポジションをプレイヤーのポジションに反映させる
-            transform.position = l_Move;
+            transform.position = newPos;
         }
     }
     #region 上下移動制限の関するメソッド
