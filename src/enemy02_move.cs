@@ -12,7 +12,7 @@ public class enemy02_move : MonoBehaviour
     /// <summary>
     /// Direction of vertical travel, either +1 or -1.
     /// </summary>
-    private int num = 1;
+    private int direction = 1;
 
     [Header("敵の移動速度(※0以上)")]
     public float speed;
@@ -71,7 +71,7 @@ public class enemy02_move : MonoBehaviour
                     pos = transform.position;
                     // speed is added every fixed step and is not scaled by deltaTime, so the speed
                     // in units per second depends on the physics rate.
-                    pos.y += num * speed;
+                    pos.y += direction * speed;
                 }
 
                 // After time seconds of movement, a ray is cast toward -x. The boss only stops to
@@ -81,15 +81,15 @@ public class enemy02_move : MonoBehaviour
                 {
                     //Rayの始点、発射方向を定義
                     var rayPos = transform.position;
-                    var rayDirDown = new Vector3(-1, 0, 0);
+                    var rayDir = new Vector3(-1, 0, 0);
 
                     //ゲームオブジェクトからrayを発射
-                    Ray rayUp = new Ray(rayPos, rayDirDown);    //rayの定義
-                    RaycastHit hitDown;             //rayの結果を代入する変数
+                    Ray ray = new Ray(rayPos, rayDir);    //rayの定義
+                    RaycastHit hit;             //rayの結果を代入する変数
                     
                     //rayを撃つ処理
                     //プレイヤーを検知
-                    if(!Physics.Raycast(rayUp, out hitDown, distance , layerMask))//Rayがぶつかるものなし
+                    if(!Physics.Raycast(ray, out hit, distance , layerMask))//Rayがぶつかるものなし
                     { 
                         shotReadyFlag = true; 
                     }
@@ -103,12 +103,12 @@ public class enemy02_move : MonoBehaviour
                 {
                     // The direction flips only after pos has already passed a bound, so the boss
                     // can overshoot by up to one step.
-                    num = -1;
+                    direction = -1;
                 }
                 //最小値にいったら整数に反転
                 if (pos.y <= downPos)
                 {
-                    num = 1;
+                    direction = 1;
                 }
 
                 //　ｹﾞﾄｳｰ　指定したものに 数値を代入する
@@ -126,22 +126,22 @@ public class enemy02_move : MonoBehaviour
                 {
                     t += Time.deltaTime;
                     pos = transform.position;
-                    pos.y += num * speed * powSpeed;
+                    pos.y += direction * speed * powSpeed;
                 }
 
                 if (this.timePow < t)
                 {
                     //Rayの始点、発射方向を定義
                     var rayPos = transform.position;
-                    var rayDirDown = new Vector3(-1, 0, 0);
+                    var rayDir = new Vector3(-1, 0, 0);
 
                     //ゲームオブジェクトからrayを発射
-                    Ray rayUp = new Ray(rayPos, rayDirDown);    //rayの定義
-                    RaycastHit hitDown;             //rayの結果を代入する変数
+                    Ray ray = new Ray(rayPos, rayDir);    //rayの定義
+                    RaycastHit hit;             //rayの結果を代入する変数
 
                     //rayを撃つ処理
                     //プレイヤーを検知
-                    if (!Physics.Raycast(rayUp, out hitDown, distance , layerMask))//Rayがぶつかるものなし
+                    if (!Physics.Raycast(ray, out hit, distance , layerMask))//Rayがぶつかるものなし
                     {
                         shotReadyFlag = true;
                     }
@@ -151,12 +151,12 @@ public class enemy02_move : MonoBehaviour
                 //最大値に来たらマイナスに反転
                 if (pos.y >= upPos)
                 {
-                    num = -1;
+                    direction = -1;
                 }
                 //最小値にいったら整数に反転
                 if (pos.y <= downPos)
                 {
-                    num = 1;
+                    direction = 1;
                 }
 
                 //　ｹﾞﾄｳｰ　指定したものに 数値を代入する
