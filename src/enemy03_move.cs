@@ -5,7 +5,7 @@ public class enemy03_move : MonoBehaviour
 {
     Vector3 pos;
 
-    private int num = 1;
+    private int direction = 1;
 
     [Header("敵の移動速度(※0以上)")]
     public float speed;
@@ -70,18 +70,18 @@ public class enemy03_move : MonoBehaviour
                 t += Time.deltaTime;
                 pos = transform.position;
                 // Movement per fixed step is not scaled by deltaTime.
-                pos.y += num * speed;
+                pos.y += direction * speed;
             }
 
             //最大値に来たらマイナスに反転
             if (pos.y >= upPos)
             {
-                num = -1;
+                direction = -1;
             }
             //最小値にいったら整数に反転
             if (pos.y <= downPos)
             {
-                num = 1;
+                direction = 1;
             }
 
             //　ｹﾞﾄｳｰ　指定したものに 数値を代入する
@@ -103,19 +103,19 @@ public class enemy03_move : MonoBehaviour
                 t += Time.deltaTime;
                 pos = transform.position;
                 // Speed is multiplied by powSpeed after the power-up.
-                pos.y += num * speed * powSpeed;
+                pos.y += direction * speed * powSpeed;
 
             }
 
             //最大値に来たらマイナスに反転
             if (pos.y >= upPos)
             {
-                num = -1;
+                direction = -1;
             }
             //最小値にいったら整数に反転
             if (pos.y <= downPos)
             {
-                num = 1;
+                direction = 1;
             }
 
             //　ｹﾞﾄｳｰ　指定したものに 数値を代入する

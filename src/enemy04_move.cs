@@ -6,7 +6,7 @@ public class enemy04_move : MonoBehaviour
 {
     Vector3 pos;
 
-    private int num = 1;
+    private int direction = 1;
 
     [Header("敵の移動速度(※0以上)")]
     public float speed;
@@ -108,7 +108,7 @@ public class enemy04_move : MonoBehaviour
                     t += Time.deltaTime;
                     shotT += Time.deltaTime;
                     pos = transform.position;
-                    pos.y += num * speed;
+                    pos.y += direction * speed;
 
                 }
 
@@ -134,11 +134,11 @@ public class enemy04_move : MonoBehaviour
 
                 if (turnMoveFlag)
                 {
-                    num = -1;
+                    direction = -1;
                 }
                 else
                 {
-                    num = 1;
+                    direction = 1;
                 }
 
                 //　ｹﾞﾄｳｰ　指定したものに 数値を代入する
@@ -168,7 +168,7 @@ public class enemy04_move : MonoBehaviour
                     t += Time.deltaTime;
                     shotT += Time.deltaTime;
                     pos = transform.position;
-                    pos.y += num * speed * powSpeed;
+                    pos.y += direction * speed * powSpeed;
 
                 }
 
@@ -193,11 +193,11 @@ public class enemy04_move : MonoBehaviour
 
                 if (turnMoveFlag)
                 {
-                    num = -1;
+                    direction = -1;
                 }
                 else
                 {
-                    num = 1;
+                    direction = 1;
                 }
 
                 //　ｹﾞﾄｳｰ　指定したものに 数値を代入する

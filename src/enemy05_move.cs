@@ -17,7 +17,7 @@ public class enemy05_move : MonoBehaviour
     /// <summary>
     /// Direction sign for vertical motion: 1 moves up, -1 moves down.
     /// </summary>
-    private int num = 1;
+    private int direction = 1;
     //チェルシーの弾を格納する変数
     private GameObject checkChelBullet;
     [Header("パワーアップ後の移動速度(※倍率)")]
@@ -82,7 +82,7 @@ public class enemy05_move : MonoBehaviour
                     shotT += Time.deltaTime;
                     pos = transform.position;
                     // 速度に応じて上下させる
-                    pos.y += num * speed;
+                    pos.y += direction * speed;
                     // 敵に位置を指示する
                     transform.position = pos;
                 }
@@ -111,11 +111,11 @@ public class enemy05_move : MonoBehaviour
                 }
                 if (turnMoveFlag)
                 {
-                    num = -1;
+                    direction = -1;
                 }
                 else
                 {
-                    num = 1;
+                    direction = 1;
                 }
             }
             else
@@ -147,7 +147,7 @@ public class enemy05_move : MonoBehaviour
                     shotT += Time.deltaTime;
                     pos = transform.position;
                     // 速度に応じて上下させる
-                    pos.y += num * speed*powSpeed;
+                    pos.y += direction * speed*powSpeed;
                     // 敵に位置を指示する
                     transform.position = pos;
                 }
@@ -173,11 +173,11 @@ public class enemy05_move : MonoBehaviour
                 }
                 if (turnMoveFlag)
                 {
-                    num = -1;
+                    direction = -1;
                 }
                 else
                 {
-                    num = 1;
+                    direction = 1;
                 }
             }
             else

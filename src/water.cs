@@ -18,7 +18,7 @@ SpriteRenderer damageSprR;
 [SerializeField,Header("コライダー範囲")] float colRad = 0.55f;
 [SerializeField,Header("発射時の加速度方向")] Vector3 force;
 Vector3 pos;
-int num;
+int direction;
 [SerializeField,Header("Waterの移動速度")] float speed;
 [SerializeField] float upPos;
 [SerializeField] float downPos;
@@ -31,9 +31,9 @@ void Awake()
     {
         watRnd = mizu.gameObject.GetComponent<SpriteRenderer>();
         SphereCollider = this.gameObject.GetComponent<SphereCollider>();
-        // num is the starting vertical direction, -1 or 1.
-        num = UnityEngine.Random.Range(0,2);
-        if(num<=0) num =-1;
+        // direction starts as -1 or 1.
+        direction = UnityEngine.Random.Range(0,2);
+        if(direction<=0) direction =-1;
         enemyL = GameObject.Find("EnemyAnime");
         enemyR = GameObject.Find("EnemyAnime2");
         shotScrL = enemyL.GetComponent<enemy07_move>();
@@ -69,9 +69,9 @@ void Awake()
         {
             pos = Obj.transform.position;
             // Moves speed units per step. It reverses at upPos and at downPos.
-            pos.y += num * speed;
-            if(pos.y >=upPos) num =-1;
-            if(pos.y <=downPos) num = 1;
+            pos.y += direction * speed;
+            if(pos.y >=upPos) direction =-1;
+            if(pos.y <=downPos) direction = 1;
             Obj.transform.position = pos;
                    
         }
