@@ -63,7 +63,7 @@ public class enemy04_shot : MonoBehaviour
     /// Multiplies the force so bullets travel along the negative right axis, i.e. toward the left
     /// of the boss.
     /// </summary>
-    private int num = -1;
+    private int direction = -1;
 
     /// <summary>
     /// 弾発射スピードを横方向に発射する処理
@@ -92,7 +92,7 @@ public class enemy04_shot : MonoBehaviour
                         shotAnim.SetBool("shot", true);
                         GameObject bullet = Instantiate(enemyBulletObject, this.transform.position, Quaternion.identity);
                         // Force scales with normalBulletSpeed; apolloBulletSpeed is not read here.
-                        bullet.GetComponent<Rigidbody>().AddForce(num * transform.right * normalBulletSpeed);
+                        bullet.GetComponent<Rigidbody>().AddForce(direction * transform.right * normalBulletSpeed);
                         time = 0;
                         apolloScr.shotReadyFlag = false;
                     }
@@ -128,13 +128,13 @@ public class enemy04_shot : MonoBehaviour
                         GameObject bullet = Instantiate(enemyBulletObject, new Vector3(this.transform.position.x , this.transform.position.y+ 0.7f, this.transform.position.z), Quaternion.identity);
                         // The force vector is built from the muzzle's right axis, so the upper, middle
                         // and lower bullets spread the same way wherever the boss stands.
-                        bullet.GetComponent<Rigidbody>().AddForce(num * (this.transform.right + new Vector3(0.5f, PowShot, 0)) * normalBulletSpeedPowerUp);
+                        bullet.GetComponent<Rigidbody>().AddForce(direction * (this.transform.right + new Vector3(0.5f, PowShot, 0)) * normalBulletSpeedPowerUp);
 
                         GameObject bullet2nd = Instantiate(enemyBulletObject, new Vector3(this.transform.position.x - 0.1f , this.transform.position.y , this.transform.position.z), Quaternion.identity);
-                        bullet2nd.GetComponent<Rigidbody>().AddForce(num * this.transform.right * normalBulletSpeedPowerUp);
+                        bullet2nd.GetComponent<Rigidbody>().AddForce(direction * this.transform.right * normalBulletSpeedPowerUp);
 
                         GameObject bullet3rd = Instantiate(enemyBulletObject, new Vector3(this.transform.position.x , this.transform.position.y -0.7f , this.transform.position.z), Quaternion.identity);
-                        bullet3rd.GetComponent<Rigidbody>().AddForce(num * (this.transform.right - new Vector3(0.5f, PowShot, 0)) * normalBulletSpeedPowerUp);
+                        bullet3rd.GetComponent<Rigidbody>().AddForce(direction * (this.transform.right - new Vector3(0.5f, PowShot, 0)) * normalBulletSpeedPowerUp);
                         // Starts the next charge at a random head start in [0, marTime), so
                         // powered-up volleys come slightly irregularly rather than on a fixed
                         // beat.

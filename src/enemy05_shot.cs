@@ -73,7 +73,7 @@ public class enemy05_shot : MonoBehaviour
     /// <summary>
     /// Negative sign sends bullets toward the left of this object.
     /// </summary>
-    private int num = -1;
+    private int direction = -1;
     /// <summary>
     /// 敵の撃つ間隔
     /// と弾をスポーンさせる
@@ -109,7 +109,7 @@ public class enemy05_shot : MonoBehaviour
                 {
                     shotEffectScr.ShotEffe();
                     GameObject bullet = Instantiate(enemyBulletObject, this.transform.position, Quaternion.identity);
-                    bullet.GetComponent<Rigidbody>().AddForce(num * transform.right * enemyBulletSpeed);
+                    bullet.GetComponent<Rigidbody>().AddForce(direction * transform.right * enemyBulletSpeed);
                     timerScr.timerStart = true;
                     
                 }
@@ -120,7 +120,7 @@ public class enemy05_shot : MonoBehaviour
                 
                     shotEffectScr.ShotEffe();
                 GameObject bullet = Instantiate(enemyBulletObject2nd, this.transform.position, Quaternion.identity);
-                    bullet.GetComponent<Rigidbody>().AddForce(num * transform.right * (enemyBulletSpeed + enemyBulletSpeedPowerUp));
+                    bullet.GetComponent<Rigidbody>().AddForce(direction * transform.right * (enemyBulletSpeed + enemyBulletSpeedPowerUp));
                 timerScr.timerStart = true;
             }
         }
