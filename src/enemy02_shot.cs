@@ -61,7 +61,7 @@ public class enemy02_shot : MonoBehaviour
     private int bulCountPow;
 
     //方向を示す数値（弾）
-    private int num = -1;
+    private int direction = -1;
 
     //射撃するまでに移動するスクリプトを参照
     public GameObject enemy02_move;
@@ -138,12 +138,11 @@ public class enemy02_shot : MonoBehaviour
                                 shotEffectScr.ShotEffe();
 
                                 //消える弾発射
-                                GameObject bullets = Instantiate(apolloBulletObject, transform.position, Quaternion.identity); //Instantiate(生成するオブジェクト,生成座標,生成する回転角)
-                                Rigidbody rig = bullets.GetComponent<Rigidbody>();
+                                GameObject bullet = Instantiate(apolloBulletObject, transform.position, Quaternion.identity); //Instantiate(生成するオブジェクト,生成座標,生成する回転角)
                                 // The force is applied once with the default ForceMode, so the
                                 // speed fields set an impulse size and the resulting velocity
                                 // depends on the bullet's mass.
-                                rig.AddForce(1 * num * transform.right * apolloBulletSpeed);
+                                bullet.GetComponent<Rigidbody>().AddForce(1 * direction * transform.right * apolloBulletSpeed);
 
                                 //timerを０に戻す
                                 this.time = 0;
@@ -160,9 +159,8 @@ public class enemy02_shot : MonoBehaviour
                                 shotEffectScr.ShotEffe();
 
                                 //表示切替に至ったら３つの消える弾の次から普通の弾発射
-                                GameObject enemybullets = Instantiate(enemyBulletObject, transform.position, Quaternion.identity); //Instantiate(生成するオブジェクト,生成座標,生成する回転角)
-                                Rigidbody rigEnemy = enemybullets.GetComponent<Rigidbody>();
-                                rigEnemy.AddForce(1 * num * transform.right * normalBulletSpeed);
+                                GameObject bullet = Instantiate(enemyBulletObject, transform.position, Quaternion.identity); //Instantiate(生成するオブジェクト,生成座標,生成する回転角)
+                                bullet.GetComponent<Rigidbody>().AddForce(1 * direction * transform.right * normalBulletSpeed);
 
                                 //timerを０に戻す
                                 this.time = 0;
@@ -227,9 +225,8 @@ public class enemy02_shot : MonoBehaviour
                                 shotEffectScr.ShotEffe();
 
                                 //消える弾発射
-                                GameObject bullets = Instantiate(apolloBulletObject, transform.position, Quaternion.identity); //Instantiate(生成するオブジェクト,生成座標,生成する回転角)
-                                Rigidbody rig = bullets.GetComponent<Rigidbody>();
-                                rig.AddForce(1 * num * transform.right * apolloBulletSpeedPowerUp);
+                                GameObject bullet = Instantiate(apolloBulletObject, transform.position, Quaternion.identity); //Instantiate(生成するオブジェクト,生成座標,生成する回転角)
+                                bullet.GetComponent<Rigidbody>().AddForce(1 * direction * transform.right * apolloBulletSpeedPowerUp);
 
                                 //timerを０に戻す
                                 this.time = 0;
@@ -246,9 +243,8 @@ public class enemy02_shot : MonoBehaviour
                                 shotEffectScr.ShotEffe();
 
                                 //表示切替に至ったら３つの消える弾の次から普通の弾発射
-                                GameObject enemybullets = Instantiate(enemyBulletObject, transform.position, Quaternion.identity); //Instantiate(生成するオブジェクト,生成座標,生成する回転角)
-                                Rigidbody rigEnemy = enemybullets.GetComponent<Rigidbody>();
-                                rigEnemy.AddForce(1 * num * transform.right * normalBulletSpeedPowerUp);
+                                GameObject bullet = Instantiate(enemyBulletObject, transform.position, Quaternion.identity); //Instantiate(生成するオブジェクト,生成座標,生成する回転角)
+                                bullet.GetComponent<Rigidbody>().AddForce(1 * direction * transform.right * normalBulletSpeedPowerUp);
 
                                 //timerを０に戻す
                                 this.time = 0;

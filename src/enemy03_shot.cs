@@ -18,7 +18,7 @@ public class enemy03_shot : MonoBehaviour
     /// <summary>
     /// -1 makes the force below point toward negative x and negative y.
     /// </summary>
-    private int num = -1;
+    private int direction = -1;
 
     [SerializeField]
     [Header("発射位置の比率")]
@@ -95,12 +95,11 @@ public class enemy03_shot : MonoBehaviour
                         shotEffectScr.ShotEffe();
 
                         //普通の弾発射
-                        GameObject enemybullets = Instantiate(enemyBulletObject, new Vector3(transform.position.x, transform.position.y + i * shotPos, transform.position.z), Quaternion.identity); //Instantiate(生成するオブジェクト,生成座標,生成する回転角)
-                        Rigidbody rigEnemy = enemybullets.GetComponent<Rigidbody>();
+                        GameObject bullet = Instantiate(enemyBulletObject, new Vector3(transform.position.x, transform.position.y + i * shotPos, transform.position.z), Quaternion.identity); //Instantiate(生成するオブジェクト,生成座標,生成する回転角)
                         // The direction (i+shotAngle, bulCount-i) turns with i: with shotAngle 0
                         // and bulCount 3, bullet 0 gets (0,3) and bullet 2 gets (2,1), both then
-                        // negated by num.
-                        rigEnemy.AddForce(num * new Vector3(i + shotAngle, bulCount - i, 0) * normalBulletSpeed);
+                        // negated by direction.
+                        bullet.GetComponent<Rigidbody>().AddForce(direction * new Vector3(i + shotAngle, bulCount - i, 0) * normalBulletSpeed);
 
                         //カウントを増やす
                         i++;
@@ -121,9 +120,8 @@ public class enemy03_shot : MonoBehaviour
                         shotEffectScr.ShotEffe();
 
                         //普通の弾発射
-                        GameObject enemybullets = Instantiate(enemyBulletObject, new Vector3(transform.position.x, transform.position.y + i * shotPos, transform.position.z), Quaternion.identity); //Instantiate(生成するオブジェクト,生成座標,生成する回転角)
-                        Rigidbody rigEnemy = enemybullets.GetComponent<Rigidbody>();
-                        rigEnemy.AddForce(num * new Vector3(i + shotAngle, bulCountPow - i, 0) * normalBulletSpeedPowerUp);
+                        GameObject bullet = Instantiate(enemyBulletObject, new Vector3(transform.position.x, transform.position.y + i * shotPos, transform.position.z), Quaternion.identity); //Instantiate(生成するオブジェクト,生成座標,生成する回転角)
+                        bullet.GetComponent<Rigidbody>().AddForce(direction * new Vector3(i + shotAngle, bulCountPow - i, 0) * normalBulletSpeedPowerUp);
 
                         //カウントを増やす
                         i++;
