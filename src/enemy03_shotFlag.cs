@@ -7,16 +7,16 @@ public class enemy03_shotFlag : MonoBehaviour
     [SerializeField]
     public bool bulletFlag;
 
-    GameObject enemy03_move;
-    enemy03_move shotScr;
+    GameObject enemyObj;
+    enemy03_move moveScr;
 
     // Start is called before the first frame update
     void Start()
     {
        // Looks up the object named "Enemy" once at Start; it must carry enemy03_move.
-       enemy03_move= GameObject.Find("Enemy");
+       enemyObj= GameObject.Find("Enemy");
 
-       shotScr = enemy03_move.GetComponent<enemy03_move>();
+       moveScr = enemyObj.GetComponent<enemy03_move>();
        
     }
 
@@ -31,7 +31,7 @@ public class enemy03_shotFlag : MonoBehaviour
     public void BulletShotEnd()
     {
         // Releasing shotReadyFlag lets enemy03_move resume and restart its stop timer.
-        shotScr.shotReadyFlag = false;
+        moveScr.shotReadyFlag = false;
         bulletFlag = false;
     }
 

@@ -10,15 +10,15 @@ public class enemy04_shotFlag : MonoBehaviour
     public bool bulletFlag;
 
     //エネミー本体の参照先
-    private GameObject enemy04_move;
-    private enemy04_move shotScr;
+    private GameObject enemyObj;
+    private enemy04_move moveScr;
     /// <summary>
     /// Looks up the enemy by the scene name "Enemy"; a missing object throws on the next line.
     /// </summary>
     void Start()
     {
-        enemy04_move = GameObject.Find("Enemy");
-        shotScr = enemy04_move.GetComponent<enemy04_move>();
+        enemyObj = GameObject.Find("Enemy");
+        moveScr = enemyObj.GetComponent<enemy04_move>();
     }
     /// <summary>
     /// Raised and lowered by animation events around the barrage; BulletShotEnd also releases the
@@ -30,7 +30,7 @@ public class enemy04_shotFlag : MonoBehaviour
     }
     public void BulletShotEnd()
     {
-        shotScr.shotReadyFlag = false;
+        moveScr.shotReadyFlag = false;
         bulletFlag = false;
     }
 

@@ -6,14 +6,14 @@ using UnityEngine;
 public class enemy05_shotFlag : MonoBehaviour
 {
 
-    private GameObject enemy05_shot;
+    private GameObject shotObj;
     private enemy05_shot shotScr;
     private GameObject enemyObj;
     private enemy05_move enemyScr;
     void Start()
     {
-        enemy05_shot = GameObject.Find("Enemy_bullet");
-        shotScr = enemy05_shot.GetComponent<enemy05_shot>();
+        shotObj = GameObject.Find("Enemy_bullet");
+        shotScr = shotObj.GetComponent<enemy05_shot>();
         enemyObj = GameObject.Find("Enemy");
         enemyScr = enemyObj.GetComponent<enemy05_move>();
     }
