@@ -165,9 +165,9 @@ public class sabAnimFlag : MonoBehaviour
     {
         audioSurce.pitch = powPitch2;
         audioSurce.PlayOneShot(powUp2Clip);
-        ParticleSystem effectPow1 = Instantiate(powUp2Particle);
-        effectPow1.transform.position = transform.position;
-        effectPow1.Play();
-        Destroy(effectPow1.gameObject, Gamemanager.instance.colTime);
+        ParticleSystem effectPow2 = Instantiate(powUp2Particle);
+        effectPow2.transform.position = transform.position;
+        effectPow2.Play();
+        Destroy(effectPow2.gameObject, Gamemanager.instance.colTime);
     }
 }
