@@ -93,11 +93,10 @@ public class Chel_bullet : MonoBehaviour
 
 
 
-        var X = transform;
 
         // Destroy takes effect at the end of the frame, so the rest of this step still runs for an
         // out-of-bounds bomb.
-        if (X.position.x >= Gamemanager.instance.bullet_crash_r || X.position.x <= Gamemanager.instance.bullet_crash_l)
+        if (transform.position.x >= Gamemanager.instance.bullet_crash_r || transform.position.x <= Gamemanager.instance.bullet_crash_l)
         {
             Destroy(gameObject);
         }
