@@ -19,7 +19,7 @@ public class Rita_bullet1 : MonoBehaviour
     [HeaderAttribute("重力方向")]
     private Vector3 localGravity;
 
-    private Vector3 Gravity;
+    private Vector3 startGravity;
 
     [SerializeField]
     [HeaderAttribute("最高速度")]
@@ -41,7 +41,7 @@ public class Rita_bullet1 : MonoBehaviour
     void Start()
     {
         rb = GetComponent<Rigidbody>();
-        Gravity = localGravity;
+        startGravity = localGravity;
     }
 
     void FixedUpdate()
@@ -65,7 +65,7 @@ public class Rita_bullet1 : MonoBehaviour
                 {
                     // Once `time` has passed, the original direction is restored to the right of x
                     // = -6; further left a unit pull to the left is used instead.
-                    localGravity = Gravity;
+                    localGravity = startGravity;
                 } else
                 {
                     localGravity = new Vector3(-1f, 0, 0);
@@ -86,7 +86,7 @@ public class Rita_bullet1 : MonoBehaviour
         }
 
         if(collision.gameObject.tag == "Bullet"){
-            localGravity = new Vector3(0, 0, 0);
+            localGravity = Vector3.zero;
             t = 0;
         }
     }
