@@ -36,13 +36,13 @@ public class Rita_bullet : MonoBehaviour
     [HeaderAttribute("弾丸速度(通常)")]
     private float xSpeed;
 
-    private float xS;
+    private float startXSpeed;
 
     [SerializeField]
     [HeaderAttribute("弾丸速度(2nd)")]
     private float xSpeed02;
 
-    private float xS2;
+    private float startXSpeed02;
 
     [SerializeField]
     [HeaderAttribute("制限速度")]
@@ -65,8 +65,8 @@ public class Rita_bullet : MonoBehaviour
         // FixedUpdate fails.
         player = GameObject.Find("Player_left");
         pTran = player.GetComponent<Transform>();
-        xS = xSpeed;
-        xS2 = xSpeed02;
+        startXSpeed = xSpeed;
+        startXSpeed02 = xSpeed02;
     }
 
     void FixedUpdate()
@@ -145,7 +145,7 @@ public class Rita_bullet : MonoBehaviour
     }
 
     private void SpeedSet(){
-        xSpeed = xS;
-        xSpeed02 = xS2;
+        xSpeed = startXSpeed;
+        xSpeed02 = startXSpeed02;
     }
 }
