@@ -38,7 +38,7 @@ public class sabrinaDirection : MonoBehaviour
     [SerializeField]
     private AudioSource audioSurce;
 
-    private bool inputFlag;
+    private bool soundPlayedFlag;
 
     private GameObject playerObj;
 
@@ -81,7 +81,7 @@ public class sabrinaDirection : MonoBehaviour
             this.arrowSpr2.SetActive(false);
             this.arrowSpr3.SetActive(false);
             this.effectObj.SetActive(false);
-            inputFlag = false;
+            soundPlayedFlag = false;
         }
 
         if(Gamemanager.instance.gameState)
@@ -96,7 +96,7 @@ public class sabrinaDirection : MonoBehaviour
                 this.arrowSpr2.SetActive(false);
                 this.arrowSpr3.SetActive(false);
                 this.effectObj.SetActive(false);
-                inputFlag = false;
+                soundPlayedFlag = false;
             }
         }
 
@@ -104,12 +104,12 @@ public class sabrinaDirection : MonoBehaviour
 
     public void SoundEffect()
     {
-        // Plays at most once until inputFlag is cleared by shooting or by the power-up.
-        if (!inputFlag)
+        // Plays at most once until soundPlayedFlag is cleared by shooting or by the power-up.
+        if (!soundPlayedFlag)
         {
             audioSurce.pitch = powPitch;
             audioSurce.PlayOneShot(powUp1Clip);
-            inputFlag = true;
+            soundPlayedFlag = true;
         }
     }
 }
