@@ -52,7 +52,7 @@ public class enemy03_shot : MonoBehaviour
     /// Index of the next bullet in the current volley. It goes back to 0 whenever bulletFlag is
     /// false.
     /// </summary>
-    private int i;
+    private int bulletIndex;
 
     //発射エフェクトのオブジェクトおよびスクリプト
     public GameObject shotEffectObj;
@@ -83,7 +83,7 @@ public class enemy03_shot : MonoBehaviour
             if (enemy03_shotFlag.bulletFlag)
             {
                 //通常時の射撃ルーチン
-                if (!Gamemanager.instance.bossPowerUpFlag && i < bulCount)
+                if (!Gamemanager.instance.bossPowerUpFlag && bulletIndex < bulCount)
                 {
                     //タイマー加算
                     this.time += Time.deltaTime;
@@ -95,20 +95,20 @@ public class enemy03_shot : MonoBehaviour
                         shotEffectScr.ShotEffe();
 
                         //普通の弾発射
-                        GameObject bullet = Instantiate(enemyBulletObject, new Vector3(transform.position.x, transform.position.y + i * shotPos, transform.position.z), Quaternion.identity); //Instantiate(生成するオブジェクト,生成座標,生成する回転角)
-                        // The direction (i+shotAngle, bulCount-i) turns with i: with shotAngle 0
-                        // and bulCount 3, bullet 0 gets (0,3) and bullet 2 gets (2,1), both then
-                        // negated by direction.
-                        bullet.GetComponent<Rigidbody>().AddForce(direction * new Vector3(i + shotAngle, bulCount - i, 0) * normalBulletSpeed);
+                        GameObject bullet = Instantiate(enemyBulletObject, new Vector3(transform.position.x, transform.position.y + bulletIndex * shotPos, transform.position.z), Quaternion.identity); //Instantiate(生成するオブジェクト,生成座標,生成する回転角)
+                        // The direction (bulletIndex+shotAngle, bulCount-bulletIndex) turns with
+                        // bulletIndex: with shotAngle 0 and bulCount 3, bullet 0 gets (0,3) and
+                        // bullet 2 gets (2,1), both then negated by direction.
+                        bullet.GetComponent<Rigidbody>().AddForce(direction * new Vector3(bulletIndex + shotAngle, bulCount - bulletIndex, 0) * normalBulletSpeed);
 
                         //カウントを増やす
-                        i++;
+                        bulletIndex++;
 
                         //timerを０に戻す
                         this.time = 0;
                     }
                 }
-                else if (Gamemanager.instance.bossPowerUpFlag && i < bulCountPow)
+                else if (Gamemanager.instance.bossPowerUpFlag && bulletIndex < bulCountPow)
                 {
                     //タイマー加算
                     this.time += Time.deltaTime;
@@ -120,11 +120,11 @@ public class enemy03_shot : MonoBehaviour
                         shotEffectScr.ShotEffe();
 
                         //普通の弾発射
-                        GameObject bullet = Instantiate(enemyBulletObject, new Vector3(transform.position.x, transform.position.y + i * shotPos, transform.position.z), Quaternion.identity); //Instantiate(生成するオブジェクト,生成座標,生成する回転角)
-                        bullet.GetComponent<Rigidbody>().AddForce(direction * new Vector3(i + shotAngle, bulCountPow - i, 0) * normalBulletSpeedPowerUp);
+                        GameObject bullet = Instantiate(enemyBulletObject, new Vector3(transform.position.x, transform.position.y + bulletIndex * shotPos, transform.position.z), Quaternion.identity); //Instantiate(生成するオブジェクト,生成座標,生成する回転角)
+                        bullet.GetComponent<Rigidbody>().AddForce(direction * new Vector3(bulletIndex + shotAngle, bulCountPow - bulletIndex, 0) * normalBulletSpeedPowerUp);
 
                         //カウントを増やす
-                        i++;
+                        bulletIndex++;
 
                         //timerを０に戻す
                         this.time = 0;
@@ -133,7 +133,7 @@ public class enemy03_shot : MonoBehaviour
             }
             else if(!enemy03_shotFlag.bulletFlag)
             {
-                i = 0;
+                bulletIndex = 0;
             }
         }
     }
