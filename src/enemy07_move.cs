@@ -7,7 +7,7 @@ using UnityEngine;
 public class enemy07_move : MonoBehaviour
 {
     // 符号
-    private int num = 1;
+    private int direction = 1;
 	//FixedUpdateで再計算しないようにキャッシュ化
     private Vector3 pos;
     //敵の速さ
@@ -114,17 +114,17 @@ public class enemy07_move : MonoBehaviour
                 pos = transform.position;
                 // The step is per physics step; with speed 0.05 and upS 2 the boss moves 0.1 units
                 // each step.
-                pos.y += num * speed * upS;
+                pos.y += direction * speed * upS;
 
                 // Direction flips only after crossing a bound, so the boss can pass upPos or
                 // downPos by up to one step.
                 if (pos.y >= upPos)
                 {
-                    num = -1;
+                    direction = -1;
                 }
                 if (pos.y <= downPos)
                 {
-                    num = 1;
+                    direction = 1;
                 }
                 //座標を反映
                 transform.position = pos;
@@ -142,15 +142,15 @@ public class enemy07_move : MonoBehaviour
                 {
                     //positinの更新を毎初期化からインクリメントへ変更
                     pos = transform.position;
-                    pos.y += num * speed * powSpeed * upS;
+                    pos.y += direction * speed * powSpeed * upS;
 
                     if (pos.y >= upPos)
                     {
-                        num = -1;
+                        direction = -1;
                     }
                     if (pos.y <= downPos)
                     {
-                        num = 1;
+                        direction = 1;
                     }
                     //座標を反映
                     transform.position = pos;

@@ -7,7 +7,7 @@ using UnityEngine;
 public class enemy08_move : MonoBehaviour
 {
     // 符号
-    private int num = 1;
+    private int direction = 1;
 	//FixedUpdateで再計算しないようにキャッシュ化
     private Vector3 pos;
     //敵の速さ
@@ -85,15 +85,15 @@ public class enemy08_move : MonoBehaviour
                 {
                     //positinの更新を毎初期化からインクリメントへ変更
                     pos = transform.position;
-                    pos.y += num * speed;
+                    pos.y += direction * speed;
 
                     if (pos.y >= upPos)
                     {
-                        num = -1;
+                        direction = -1;
                     }
                     if (pos.y <= downPos)
                     {
-                        num = 1;
+                        direction = 1;
                     }
                     //座標を反映
                     transform.position = pos;
@@ -129,15 +129,15 @@ public class enemy08_move : MonoBehaviour
                         {
                             //positinの更新を毎初期化からインクリメントへ変更
                             pos = transform.position;
-                            pos.y += num * speed * powSpeed;
+                            pos.y += direction * speed * powSpeed;
 
                             if (pos.y >= upPos)
                             {
-                                num = -1;
+                                direction = -1;
                             }
                             if (pos.y <= downPos)
                             {
-                                num = 1;
+                                direction = 1;
                             }
                             //座標を反映
                             transform.position = pos;

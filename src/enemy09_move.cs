@@ -46,14 +46,14 @@ public class enemy09_move : MonoBehaviour
 						this.pos = base.transform.position;
 						// Movement is per FixedUpdate step, not scaled by deltaTime, so speed is
 						// in units per physics step.
-						this.pos.y += (float)this.num * this.speed * this.powSpeed * this.spPow;
+						this.pos.y += (float)this.direction * this.speed * this.powSpeed * this.spPow;
 						if (this.pos.y >= this.upPos)
 						{
-							this.num = -1;
+							this.direction = -1;
 						}
 						if (this.pos.y <= this.downPos)
 						{
-							this.num = 1;
+							this.direction = 1;
 						}
 						base.transform.position = this.pos;
 					}
@@ -118,16 +118,16 @@ public class enemy09_move : MonoBehaviour
 					else if (!this.armFlag)
 					{
 						this.pos = base.transform.position;
-						this.pos.y += (float)this.num * this.speed * this.thrustSpeed * this.spPow;
+						this.pos.y += (float)this.direction * this.speed * this.thrustSpeed * this.spPow;
 						// The direction points toward the aligned y (the player's y minus thUnder), so
 						// the boss closes in at thrustSpeed times the normal speed.
 						if (this.pos.y >= this.playerObj.transform.position.y - this.thUnder)
 						{
-							this.num = -1;
+							this.direction = -1;
 						}
 						if (this.pos.y <= this.playerObj.transform.position.y - this.thUnder)
 						{
-							this.num = 1;
+							this.direction = 1;
 						}
 						base.transform.position = this.pos;
 					}
@@ -152,7 +152,7 @@ public class enemy09_move : MonoBehaviour
 		this.sabAnimFlag.thrustFlag = false;
 	}
 
-	private int num = 1;
+	private int direction = 1;
 
 	private Vector3 pos;
 

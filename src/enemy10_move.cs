@@ -20,7 +20,7 @@ public class enemy10_move : MonoBehaviour
     public float powSpeed = 2.0f;
 
     //斬撃方向制御
-    private int num = 1;
+    private int direction = 1;
     // Start is called before the first frame update
     public void Start()
     {        
@@ -36,17 +36,17 @@ public class enemy10_move : MonoBehaviour
             //ベクトル情報
             pos = this.transform.position;
             //y軸側の動きだけラスボスのみにしておく
-            pos.y += num * speed;
+            pos.y += direction * speed;
             //上面、低面に
             if (pos.y >= upPos)
             {
                 // Direction flips only after the position crosses a limit, so it can overshoot by
                 // up to one step.
-                num = -1;
+                direction = -1;
             }
             if (pos.y <= downPos)
             {
-                num = 1;
+                direction = 1;
             }
             this.transform.position = pos;
         }
@@ -55,15 +55,15 @@ public class enemy10_move : MonoBehaviour
             //ベクトル情報
             pos = this.transform.position;
             //y軸側の動きだけラスボスのみにしておく
-            pos.y += num * speed * powSpeed;
+            pos.y += direction * speed * powSpeed;
             //上面、低面に
             if (pos.y >= upPos)
             {
-                num = -1;
+                direction = -1;
             }
             if (pos.y <= downPos)
             {
-                num = 1;
+                direction = 1;
             }
             this.transform.position = pos;
         }
