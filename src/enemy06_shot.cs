@@ -27,7 +27,7 @@ public class enemy06_shot : MonoBehaviour
     [SerializeField, Header("ショットガンのZ軸間隔")]
     private float zQ = default;
     // 符号
-    private int num = -1;
+    private int direction = -1;
 
     [Header("ショットガン音")]
     [SerializeField]
@@ -160,7 +160,7 @@ public class enemy06_shot : MonoBehaviour
             // 登録したbulletの処理
             var rb = bullet.GetComponent<Rigidbody>();
             // 左に飛んでいく速さを力をAddForceで設定
-            rb.AddForce(num * transform.right * enemyBulletSpeed);
+            rb.AddForce(direction * transform.right * enemyBulletSpeed);
         }
     }
 }

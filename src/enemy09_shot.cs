@@ -56,7 +56,7 @@ public class enemy09_shot : MonoBehaviour
     private bool dirFlag;
     private bool shotFlag;
     //斬撃方向制御
-    private int num = -1;
+    private int direction = -1;
     [Header("PowUP後のコライダーの位置")]
     [SerializeField]
     private float powCol = -0.55f;
@@ -247,9 +247,9 @@ public class enemy09_shot : MonoBehaviour
                         // stays fractional.
                         GameObject ver = Instantiate(enemyBulletObject1, new Vector3(transform.position.x - 0.7f, transform.position.y + shotPosUnder + (shotPos - shotPos * i / bulCount), transform.position.z), Quaternion.identity);
                         Rigidbody v = ver.GetComponent<Rigidbody>();
-                        // Force direction is num * (i + shotAngle, i - bulCount). With num -1 the
+                        // Force is direction * (i + shotAngle, i - bulCount). With direction -1 the
                         // y part is positive, and it shrinks as i grows, so the spread flattens.
-                        v.AddForce(num * new Vector3(i + shotAngle, i - bulCount, 0.0f) * enemyBulletSpeed * enemyBulletSpeedPowerUp);
+                        v.AddForce(direction * new Vector3(i + shotAngle, i - bulCount, 0.0f) * enemyBulletSpeed * enemyBulletSpeedPowerUp);
                         i++;
                         vTime = 0;
                     }
@@ -274,15 +274,15 @@ public class enemy09_shot : MonoBehaviour
                     //弾の発射
                     GameObject hor = Instantiate(enemyBulletObject2, new Vector3(transform.position.x - 0.8f, transform.position.y + 1.0f, transform.position.z), Quaternion.identity);
                     Rigidbody h = hor.GetComponent<Rigidbody>();
-                    h.AddForce(num * transform.right * enemyBulletSpeed);
+                    h.AddForce(direction * transform.right * enemyBulletSpeed);
                     GameObject hoh = Instantiate(enemyBulletObject1, new Vector3(transform.position.x - 0.8f, transform.position.y, transform.position.z), Quaternion.identity);
                     Rigidbody t = hoh.GetComponent<Rigidbody>();
-                    t.AddForce(num * transform.right * enemyBulletSpeed);
+                    t.AddForce(direction * transform.right * enemyBulletSpeed);
                     GameObject hot = Instantiate(enemyBulletObject2, new Vector3(transform.position.x - 0.8f, transform.position.y - 1.0f, transform.position.z), Quaternion.identity);
                     Rigidbody l = hot.GetComponent<Rigidbody>();
                     // Only one bullet per volley keeps its sound, so three clips do not stack.
                     hot.GetComponent<AudioSource>().volume = 0.0f;
-                    l.AddForce(num * transform.right * enemyBulletSpeed);
+                    l.AddForce(direction * transform.right * enemyBulletSpeed);
                     hShotFlag = true;
                 }
             }

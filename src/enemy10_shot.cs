@@ -16,7 +16,7 @@ public class enemy10_shot : MonoBehaviour
     private float time;
 
     //斬撃方向制御
-    private int num = -1;
+    private int direction = -1;
 
     //先端のエフェクト
     public GameObject shotEffectObj;
@@ -53,7 +53,7 @@ public class enemy10_shot : MonoBehaviour
                     anim.SetBool("burst", true);
                     GameObject b = Instantiate(enemyBulletObject, transform.position, Quaternion.identity);
                     Rigidbody r = b.GetComponent<Rigidbody>();
-                    r.AddForce(num * transform.right * enemyBulletSpeed);
+                    r.AddForce(direction * transform.right * enemyBulletSpeed);
                 }
             }
             //ビームを撃つ間隔がレベル2のとき
@@ -64,16 +64,16 @@ public class enemy10_shot : MonoBehaviour
                 anim.SetBool("burst", true);
                 GameObject b1 = Instantiate(enemyBulletObject, new Vector3(transform.position.x, transform.position.y + 1.0f, transform.position.z), Quaternion.identity);
                 Rigidbody r1 = b1.GetComponent<Rigidbody>();
-                r1.AddForce(num * transform.right * (enemyBulletSpeed + enemyBulletSpeedPowerUp));
+                r1.AddForce(direction * transform.right * (enemyBulletSpeed + enemyBulletSpeedPowerUp));
                 GameObject b2 = Instantiate(enemyBulletObject, transform.position, Quaternion.identity);
                 Rigidbody r2 = b2.GetComponent<Rigidbody>();
                 // Only the top bullet in the volley keeps its sound.
                 b2.GetComponent<AudioSource>().volume = 0.0f;
-                r2.AddForce(num * transform.right * (enemyBulletSpeed + enemyBulletSpeedPowerUp));
+                r2.AddForce(direction * transform.right * (enemyBulletSpeed + enemyBulletSpeedPowerUp));
                 GameObject b3 = Instantiate(enemyBulletObject, new Vector3(transform.position.x, transform.position.y - 1.0f, transform.position.z), Quaternion.identity);
                 Rigidbody r3 = b3.GetComponent<Rigidbody>();
                 b3.GetComponent<AudioSource>().volume = 0.0f;
-                r3.AddForce(num * transform.right * (enemyBulletSpeed + enemyBulletSpeedPowerUp));
+                r3.AddForce(direction * transform.right * (enemyBulletSpeed + enemyBulletSpeedPowerUp));
             }
 
             // The burst animation is only switched off by damage; nothing here clears it after a
