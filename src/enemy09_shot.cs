@@ -35,12 +35,12 @@ public class enemy09_shot : MonoBehaviour
     public GameObject shotEffectObj;
     public ShotEffect shotEffectScr;
 
-    private CapsuleCollider Collider;
+    private CapsuleCollider bulletCollider;
     private enemy09_move eneMoveScr;
     private GameObject animObj;
     public Animator anim;
     private sabAnimFlag sabAnimFlag;
-    private GameObject playerPos;
+    private GameObject playerObj;
     private Transform targetPos;
     //跳弾速度
     [Header("跳弾後の加速係数")]
@@ -128,15 +128,15 @@ public class enemy09_shot : MonoBehaviour
     {
         shotEffectObj = GameObject.Find("Enemy_bullet");
         shotEffectScr = shotEffectObj.GetComponent<ShotEffect>();
-        Collider = shotEffectObj.GetComponent<CapsuleCollider>();
+        bulletCollider = shotEffectObj.GetComponent<CapsuleCollider>();
         eneObj = GameObject.Find("Enemy");
         eneCol = eneObj.GetComponent<BoxCollider>();
         eneMoveScr = eneObj.GetComponent<enemy09_move>();
         animObj = GameObject.Find("EnemyAnime");
         anim = animObj.GetComponent<Animator>();
         sabAnimFlag = animObj.GetComponent<sabAnimFlag>();
-        playerPos = GameObject.Find("Player_left");
-        targetPos = playerPos.GetComponent<Transform>();
+        playerObj = GameObject.Find("Player_left");
+        targetPos = playerObj.GetComponent<Transform>();
     }
 
     void FixedUpdate()
@@ -164,13 +164,13 @@ public class enemy09_shot : MonoBehaviour
                         {
                             // From the frame after the throw until the wind-up ends, the
                             // Enemy_bullet capsule collider stays off.
-                            Collider.enabled = false;
+                            bulletCollider.enabled = false;
                         }
                     }
                     //構えてないときは当たってもいい
                     else
                     {
-                        Collider.enabled = true;
+                        bulletCollider.enabled = true;
                         shotFlag = false;
                     }
                 }
@@ -272,17 +272,17 @@ public class enemy09_shot : MonoBehaviour
                     //エフェクトの発生
                     shotEffectScr.ShotEffe();
                     //弾の発射
-                    GameObject hor = Instantiate(enemyBulletObject2, new Vector3(transform.position.x - 0.8f, transform.position.y + 1.0f, transform.position.z), Quaternion.identity);
-                    Rigidbody h = hor.GetComponent<Rigidbody>();
-                    h.AddForce(direction * transform.right * enemyBulletSpeed);
-                    GameObject hoh = Instantiate(enemyBulletObject1, new Vector3(transform.position.x - 0.8f, transform.position.y, transform.position.z), Quaternion.identity);
-                    Rigidbody t = hoh.GetComponent<Rigidbody>();
-                    t.AddForce(direction * transform.right * enemyBulletSpeed);
-                    GameObject hot = Instantiate(enemyBulletObject2, new Vector3(transform.position.x - 0.8f, transform.position.y - 1.0f, transform.position.z), Quaternion.identity);
-                    Rigidbody l = hot.GetComponent<Rigidbody>();
+                    GameObject upperBullet = Instantiate(enemyBulletObject2, new Vector3(transform.position.x - 0.8f, transform.position.y + 1.0f, transform.position.z), Quaternion.identity);
+                    Rigidbody upperRb = upperBullet.GetComponent<Rigidbody>();
+                    upperRb.AddForce(direction * transform.right * enemyBulletSpeed);
+                    GameObject middleBullet = Instantiate(enemyBulletObject1, new Vector3(transform.position.x - 0.8f, transform.position.y, transform.position.z), Quaternion.identity);
+                    Rigidbody middleRb = middleBullet.GetComponent<Rigidbody>();
+                    middleRb.AddForce(direction * transform.right * enemyBulletSpeed);
+                    GameObject lowerBullet = Instantiate(enemyBulletObject2, new Vector3(transform.position.x - 0.8f, transform.position.y - 1.0f, transform.position.z), Quaternion.identity);
+                    Rigidbody lowerRb = lowerBullet.GetComponent<Rigidbody>();
                     // Only one bullet per volley keeps its sound, so three clips do not stack.
-                    hot.GetComponent<AudioSource>().volume = 0.0f;
-                    l.AddForce(direction * transform.right * enemyBulletSpeed);
+                    lowerBullet.GetComponent<AudioSource>().volume = 0.0f;
+                    lowerRb.AddForce(direction * transform.right * enemyBulletSpeed);
                     hShotFlag = true;
                 }
             }
@@ -320,14 +320,12 @@ public class enemy09_shot : MonoBehaviour
                 audioSurce.pitch = pitch;
 
                 //カッティングエフェクトの発火
-                ParticleSystem col = Instantiate(guargColEffect);
-                col.transform.position = collision.transform.position; // 着弾地点の座標にする
-                col.Play(); // 再生
-                Destroy(col.gameObject, Gamemanager.instance.colTime); // n秒後にオブジェクト削除   
+                ParticleSystem cutEffect = Instantiate(guargColEffect);
+                cutEffect.transform.position = collision.transform.position; // 着弾地点の座標にする
+                cutEffect.Play(); // 再生
+                Destroy(cutEffect.gameObject, Gamemanager.instance.colTime); // n秒後にオブジェクト削除   
                 anim.SetTrigger("Cutting");
-                Bullet_Col bColScr = collision.gameObject.GetComponent<Bullet_Col>();
                 Rigidbody rb = collision.gameObject.GetComponent<Rigidbody>();
-                Transform enemyTransform = GetComponent<Transform>();
                 // The impulse adds to the bullet's existing velocity rather than replacing it.
                 rb.AddForce(targetPosition * boundVelo, ForceMode.Impulse);
                 dirFlag = !dirFlag;
