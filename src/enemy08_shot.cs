@@ -37,15 +37,15 @@ public class enemy08_shot : MonoBehaviour
 			// else branch marks placement done.
 			if (enemy08Scr.topMove && this.i < 3)
 			{
-				if (this.num[this.i] == 0)
+				if (this.layoutOrder[this.i] == 0)
 				{
 					base.Invoke("CandySet01", this.waitTime + (float)this.i);
 				}
-				else if (this.num[this.i] == 1)
+				else if (this.layoutOrder[this.i] == 1)
 				{
 					base.Invoke("CandySet02", this.waitTime + (float)this.i);
 				}
-				else if (this.num[this.i] == 2)
+				else if (this.layoutOrder[this.i] == 2)
 				{
 					base.Invoke("CandySet04", this.waitTime + (float)this.i);
 				}
@@ -53,15 +53,15 @@ public class enemy08_shot : MonoBehaviour
 			}
 			else if (enemy08Scr.midMove && this.i < 3)
 			{
-				if (this.num[this.i] == 0)
+				if (this.layoutOrder[this.i] == 0)
 				{
 					base.Invoke("CandySet01", this.waitTime + (float)this.i);
 				}
-				else if (this.num[this.i] == 1)
+				else if (this.layoutOrder[this.i] == 1)
 				{
 					base.Invoke("CandySet03", this.waitTime + (float)this.i);
 				}
-				else if (this.num[this.i] == 2)
+				else if (this.layoutOrder[this.i] == 2)
 				{
 					base.Invoke("CandySet05", this.waitTime + (float)this.i);
 				}
@@ -69,7 +69,7 @@ public class enemy08_shot : MonoBehaviour
 			}
 			else if (enemy08Scr.underMove && this.i < 3)
 			{
-				if (this.num[this.i] == 0)
+				if (this.layoutOrder[this.i] == 0)
 				{
 					// Only when layout 0 is drawn third at the lower position does CandySet02
 					// shift candies 2, 8 and 9 outward.
@@ -79,11 +79,11 @@ public class enemy08_shot : MonoBehaviour
 					}
 					base.Invoke("CandySet02", this.waitTime + (float)this.i);
 				}
-				else if (this.num[this.i] == 1)
+				else if (this.layoutOrder[this.i] == 1)
 				{
 					base.Invoke("CandySet03", this.waitTime + (float)this.i);
 				}
-				else if (this.num[this.i] == 2)
+				else if (this.layoutOrder[this.i] == 2)
 				{
 					base.Invoke("CandySet04", this.waitTime + (float)this.i);
 				}
@@ -172,17 +172,17 @@ public class enemy08_shot : MonoBehaviour
 		this.clipCount++;
 		for (int i = 1; i < this.candyNum; i++)
 		{
-			this.angle = this.monaBullet[i].GetComponent<Transform>();
+			this.candyTransform = this.monaBullet[i].GetComponent<Transform>();
 			// The single | is a non-short-circuit OR on bools; the result is the same as ||.
 			if ((i == 1 || i == 2 || i == 3) | i == 4)
 			{
 				this.monaBullet[i].SetActive(true);
-				this.angle.rotation = Quaternion.Euler(0f, 0f, (float)this.bSlash);
+				this.candyTransform.rotation = Quaternion.Euler(0f, 0f, (float)this.bSlash);
 			}
 			else if (i == 7 || i == 8 || i == 9)
 			{
 				this.monaBullet[i].SetActive(true);
-				this.angle.rotation = Quaternion.Euler(0f, 0f, (float)this.slash);
+				this.candyTransform.rotation = Quaternion.Euler(0f, 0f, (float)this.slash);
 			}
 			else if (i == 5 || i == 6)
 			{
@@ -214,34 +214,34 @@ public class enemy08_shot : MonoBehaviour
 		this.clipCount++;
 		for (int i = 1; i < this.candyNum; i++)
 		{
-			this.angle = this.monaBullet[i].GetComponent<Transform>();
+			this.candyTransform = this.monaBullet[i].GetComponent<Transform>();
 			if (i == 1 || i == 2 || i == 8 || i == 9)
 			{
 				this.monaBullet[i].SetActive(true);
-				this.angle.rotation = Quaternion.Euler(0f, 0f, (float)this.bSlash);
+				this.candyTransform.rotation = Quaternion.Euler(0f, 0f, (float)this.bSlash);
 				// posFlag is cleared only in FlagReset, so these shifted positions are written
 				// again on each use while it is set.
 				if (this.posFlag)
 				{
 					if (i == 2)
 					{
-						this.angle.position = new Vector3(-3f - this.deltaPos, this.angle.position.y, this.angle.position.z);
+						this.candyTransform.position = new Vector3(-3f - this.deltaPos, this.candyTransform.position.y, this.candyTransform.position.z);
 					}
 					if (i == 8)
 					{
 						// Example: with deltaPos 0.23 candy 8 goes to (3.58, -0.22).
-						this.angle.position = new Vector3(3.35f + this.deltaPos, -0.45f + this.deltaPos, this.angle.position.z);
+						this.candyTransform.position = new Vector3(3.35f + this.deltaPos, -0.45f + this.deltaPos, this.candyTransform.position.z);
 					}
 					if (i == 9)
 					{
-						this.angle.position = new Vector3(3.35f - this.deltaPos, this.angle.position.y, this.angle.position.z);
+						this.candyTransform.position = new Vector3(3.35f - this.deltaPos, this.candyTransform.position.y, this.candyTransform.position.z);
 					}
 				}
 			}
 			else if (i == 4 || i == 6)
 			{
 				this.monaBullet[i].SetActive(true);
-				this.angle.rotation = Quaternion.Euler(0f, 0f, (float)this.slash);
+				this.candyTransform.rotation = Quaternion.Euler(0f, 0f, (float)this.slash);
 			}
 			else if (i == 3 || i == 5 || i == 7)
 			{
@@ -272,16 +272,16 @@ public class enemy08_shot : MonoBehaviour
 		this.clipCount++;
 		for (int i = 1; i < this.candyNum; i++)
 		{
-			this.angle = this.monaBullet[i].GetComponent<Transform>();
+			this.candyTransform = this.monaBullet[i].GetComponent<Transform>();
 			if (i == 7 || i == 8 || i == 9)
 			{
 				this.monaBullet[i].SetActive(true);
-				this.angle.rotation = Quaternion.Euler(0f, 0f, (float)this.bSlash);
+				this.candyTransform.rotation = Quaternion.Euler(0f, 0f, (float)this.bSlash);
 			}
 			else if ((i == 1 || i == 2 || i == 5) | i == 6)
 			{
 				this.monaBullet[i].SetActive(true);
-				this.angle.rotation = Quaternion.Euler(0f, 0f, (float)this.slash);
+				this.candyTransform.rotation = Quaternion.Euler(0f, 0f, (float)this.slash);
 			}
 			else if (i == 3 || i == 4)
 			{
@@ -318,16 +318,16 @@ public class enemy08_shot : MonoBehaviour
 		this.clipCount++;
 		for (int i = 1; i < this.candyNum; i++)
 		{
-			this.angle = this.monaBullet[i].GetComponent<Transform>();
+			this.candyTransform = this.monaBullet[i].GetComponent<Transform>();
 			if (i == 8 || i == 9)
 			{
 				this.monaBullet[i].SetActive(true);
-				this.angle.rotation = Quaternion.Euler(0f, 0f, (float)this.bSlash);
+				this.candyTransform.rotation = Quaternion.Euler(0f, 0f, (float)this.bSlash);
 			}
 			else if (i == 1 || i == 3 || i == 6)
 			{
 				this.monaBullet[i].SetActive(true);
-				this.angle.rotation = Quaternion.Euler(0f, 0f, (float)this.slash);
+				this.candyTransform.rotation = Quaternion.Euler(0f, 0f, (float)this.slash);
 			}
 			else if ((i == 2 || i == 4 || i == 5) | i == 7)
 			{
@@ -358,16 +358,16 @@ public class enemy08_shot : MonoBehaviour
 		this.clipCount++;
 		for (int i = 1; i < this.candyNum; i++)
 		{
-			this.angle = this.monaBullet[i].GetComponent<Transform>();
+			this.candyTransform = this.monaBullet[i].GetComponent<Transform>();
 			if (i == 1 || i == 6 || i == 7)
 			{
 				this.monaBullet[i].SetActive(true);
-				this.angle.rotation = Quaternion.Euler(0f, 0f, (float)this.bSlash);
+				this.candyTransform.rotation = Quaternion.Euler(0f, 0f, (float)this.bSlash);
 			}
 			else if ((i == 3 || i == 4 || i == 5) | i == 9)
 			{
 				this.monaBullet[i].SetActive(true);
-				this.angle.rotation = Quaternion.Euler(0f, 0f, (float)this.slash);
+				this.candyTransform.rotation = Quaternion.Euler(0f, 0f, (float)this.slash);
 			}
 			else if (i == 2 || i == 8)
 			{
@@ -389,16 +389,16 @@ public class enemy08_shot : MonoBehaviour
 
 	private void OtherSet()
 	{
-		// The integer Range excludes its maximum, so num is 0 or 1 with equal chance.
-		int num = UnityEngine.Random.Range(0, 2);
-		if (num == 0)
+		// The integer Range excludes its maximum, so diagonal is 0 or 1 with equal chance.
+		int diagonal = UnityEngine.Random.Range(0, 2);
+		if (diagonal == 0)
 		{
-			this.angle.rotation = Quaternion.Euler(0f, 0f, (float)this.bSlash);
+			this.candyTransform.rotation = Quaternion.Euler(0f, 0f, (float)this.bSlash);
 			return;
 		}
-		if (num == 1)
+		if (diagonal == 1)
 		{
-			this.angle.rotation = Quaternion.Euler(0f, 0f, (float)this.slash);
+			this.candyTransform.rotation = Quaternion.Euler(0f, 0f, (float)this.slash);
 		}
 	}
 
@@ -409,21 +409,21 @@ public class enemy08_shot : MonoBehaviour
 	{
 		for (int i = 0; i < 3; i++)
 		{
-			this.num[i] = UnityEngine.Random.Range(0, 3);
+			this.layoutOrder[i] = UnityEngine.Random.Range(0, 3);
 		}
-		while (this.num[0] == this.num[1])
+		while (this.layoutOrder[0] == this.layoutOrder[1])
 		{
-			this.num[1] = UnityEngine.Random.Range(0, 3);
+			this.layoutOrder[1] = UnityEngine.Random.Range(0, 3);
 		}
-		while (this.num[0] == this.num[2])
+		while (this.layoutOrder[0] == this.layoutOrder[2])
 		{
-			this.num[2] = UnityEngine.Random.Range(0, 3);
+			this.layoutOrder[2] = UnityEngine.Random.Range(0, 3);
 		}
-		// After num[2] changes, it is checked against num[0] too; the loop exits only when num[2]
-		// differs from both.
-		while (this.num[1] == this.num[2] || this.num[0] == this.num[2])
+		// After layoutOrder[2] changes, it is checked against layoutOrder[0] too; the loop exits only
+		// when layoutOrder[2] differs from both.
+		while (this.layoutOrder[1] == this.layoutOrder[2] || this.layoutOrder[0] == this.layoutOrder[2])
 		{
-			this.num[2] = UnityEngine.Random.Range(0, 3);
+			this.layoutOrder[2] = UnityEngine.Random.Range(0, 3);
 		}
 	}
 
@@ -456,7 +456,7 @@ public class enemy08_shot : MonoBehaviour
 	[SerializeField]
 	private int candyNum = 14;
 
-	private Transform angle;
+	private Transform candyTransform;
 
 	private int slash = 45;
 
@@ -484,7 +484,7 @@ public class enemy08_shot : MonoBehaviour
 	[SerializeField]
 	private float waitTime = 1f;
 
-	private int[] num = new int[3];
+	private int[] layoutOrder = new int[3];
 
 	public int i;
 
