@@ -77,7 +77,7 @@ public class enemy06_move : MonoBehaviour
 
     private void FixedUpdate()
     {
-        bool j = true;
+        bool autoWarp = true;
 
         // Looks up the target by name every step; if no marker matches nMash, the next line
         // throws.
@@ -122,7 +122,7 @@ public class enemy06_move : MonoBehaviour
 
                             warpPar.gameObject.SetActive(true);
                             ParticleSystem par;
-                            par = (ParticleSystem)Instantiate(warpPar, this.gameObject.transform.position, Quaternion.identity);
+                            par = Instantiate(warpPar, this.gameObject.transform.position, Quaternion.identity);
                             par.Play();
                             Destroy(par.gameObject, 1f);
                             col.enabled = false;
@@ -134,7 +134,7 @@ public class enemy06_move : MonoBehaviour
                         if (warpIn)
                         {
                             ParticleSystem par;
-                            par = (ParticleSystem)Instantiate(warpPar, this.gameObject.transform.position, Quaternion.identity);
+                            par = Instantiate(warpPar, this.gameObject.transform.position, Quaternion.identity);
                             par.Play();
                             Destroy(par.gameObject, 1f);
 
@@ -167,9 +167,9 @@ public class enemy06_move : MonoBehaviour
                 warpTime += Time.deltaTime;
                 if (warpTime > wTime)
                 {
-                    // After power-up, a warp starts on its own once wTime passes; j is always true
-                    // here.
-                    colScr.transColFlag = colScr.transColFlag || j;
+                    // After power-up, a warp starts on its own once wTime passes; autoWarp is always
+                    // true here.
+                    colScr.transColFlag = colScr.transColFlag || autoWarp;
                 }
 
                 if (colScr.transColFlag == true)
@@ -200,7 +200,7 @@ public class enemy06_move : MonoBehaviour
 
                             warpPar.gameObject.SetActive(true);
                             ParticleSystem par;
-                            par = (ParticleSystem)Instantiate(warpPar, this.gameObject.transform.position, Quaternion.identity);
+                            par = Instantiate(warpPar, this.gameObject.transform.position, Quaternion.identity);
                             par.Play();
                             Destroy(par.gameObject, 1f);
                             col.enabled = false;
@@ -212,7 +212,7 @@ public class enemy06_move : MonoBehaviour
                         if (warpIn)
                         {
                             ParticleSystem par;
-                            par = (ParticleSystem)Instantiate(warpPar, this.gameObject.transform.position, Quaternion.identity);
+                            par = Instantiate(warpPar, this.gameObject.transform.position, Quaternion.identity);
                             par.Play();
                             Destroy(par.gameObject, 1f);
 
