@@ -183,7 +183,7 @@ public class enemy07L_damage : MonoBehaviour
             }
             else if (noDamaFlag)
             {
-                float AudioPitc = damageAudio.pitch;
+                float currentPitch = damageAudio.pitch;
                 // The pitch is raised only for this one-shot and then restored; the one-shot keeps
                 // the pitch it started with.
                 damageAudio.pitch = 1.1f;
@@ -192,7 +192,7 @@ public class enemy07L_damage : MonoBehaviour
                  damageAudio.PlayOneShot(NoDamageClip);
 
                  // 音の再生を開始ピッチ音を戻す
-                 damageAudio.pitch = AudioPitc;
+                 damageAudio.pitch = currentPitch;
                  ParticleSystem noDamageParti = Instantiate(NoDamageParticle);
                  noDamageParti.transform.position = transform.position;
                  noDamageParti.Play();

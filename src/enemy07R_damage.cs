@@ -179,7 +179,7 @@ public class enemy07R_damage : MonoBehaviour
             }
             else if (noDamaFlag)
             {
-                float AudioPitc = damageAudio.pitch;
+                float currentPitch = damageAudio.pitch;
                     // The pitch change only affects this one-shot and is reverted at once.
                     damageAudio.pitch = 1.1f;
 
@@ -187,7 +187,7 @@ public class enemy07R_damage : MonoBehaviour
                     damageAudio.PlayOneShot(NoDamageClip);
 
                     // 音の再生を開始ピッチ音を戻す
-                    damageAudio.pitch = AudioPitc;
+                    damageAudio.pitch = currentPitch;
                     ParticleSystem noDamageParti = Instantiate(NoDamageParticle);
                     noDamageParti.transform.position = transform.position;
                     noDamageParti.Play();
