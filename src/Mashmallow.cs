@@ -9,7 +9,7 @@ public class Mashmallow : MonoBehaviour {
     GameObject colObj;
     transCollider colScr;
     [SerializeField] GameObject particle;
-    bool flag;
+    bool countDownSeen;
     
     void Awake()
     {
@@ -28,13 +28,13 @@ public class Mashmallow : MonoBehaviour {
 
     void FixedUpdate() {
         // Only the object whose root name ends in the current nMash value is shown.
-        string name = "Mashmallow_Kun_" + enemyMov.nMash;
-        // flag latches once the countdown is seen and is never reset here.
+        string shownName = "Mashmallow_Kun_" + enemyMov.nMash;
+        // countDownSeen latches once the countdown is seen and is never reset here.
         if(Gamemanager.instance.CountDownFlag)
         {
-            flag = true;
+            countDownSeen = true;
         }
-        if(flag)
+        if(countDownSeen)
         {
             // The position must match exactly. While sitting on the enemy, the sprite and particle
             // are hidden.
@@ -43,7 +43,7 @@ public class Mashmallow : MonoBehaviour {
                 particle.SetActive(false);
                 mashRnd.enabled = false;
             }
-            else if(string.Compare(objName, name) == 0)
+            else if(string.Compare(objName, shownName) == 0)
             {
                 particle.SetActive(true);
                 mashRnd.enabled = true;
