@@ -7,16 +7,16 @@ public class NameChange07 : MonoBehaviour
 TextMeshProUGUI nameText;
 [SerializeField] GameObject kanaObj;
 TextMeshProUGUI kanaText;
-int n;
+int nameOrder;
 
 void Start()
     {
         nameText = nameObj.GetComponent<TextMeshProUGUI>();
         kanaText = kanaObj.GetComponent<TextMeshProUGUI>();
-        // Integer Range excludes the max, so n is 1 or 2 with equal odds.
-        n = UnityEngine.Random.Range(1,3);
-        // n picks which name comes first.
-        if(n >1)
+        // Integer Range excludes the max, so nameOrder is 1 or 2 with equal odds.
+        nameOrder = UnityEngine.Random.Range(1,3);
+        // nameOrder picks which name comes first.
+        if(nameOrder >1)
         {
             nameText.text = "Rylica <size=68>and</size> Lucino";
            // Kana is only shown when languageFlag is 0. The leading spaces position it under the
