@@ -245,11 +245,11 @@ public class enemy09_shot : MonoBehaviour
                         shotEffectScr.ShotEffe();
                         // i * bulCount uses integer math, but shotPos is a float, so the product
                         // stays fractional.
-                        GameObject ver = Instantiate(enemyBulletObject1, new Vector3(transform.position.x - 0.7f, transform.position.y + shotPosUnder + (shotPos - shotPos * i / bulCount), transform.position.z), Quaternion.identity);
-                        Rigidbody v = ver.GetComponent<Rigidbody>();
+                        GameObject bullet = Instantiate(enemyBulletObject1, new Vector3(transform.position.x - 0.7f, transform.position.y + shotPosUnder + (shotPos - shotPos * i / bulCount), transform.position.z), Quaternion.identity);
+                        Rigidbody rb = bullet.GetComponent<Rigidbody>();
                         // Force is direction * (i + shotAngle, i - bulCount). With direction -1 the
                         // y part is positive, and it shrinks as i grows, so the spread flattens.
-                        v.AddForce(direction * new Vector3(i + shotAngle, i - bulCount, 0.0f) * enemyBulletSpeed * enemyBulletSpeedPowerUp);
+                        rb.AddForce(direction * new Vector3(i + shotAngle, i - bulCount, 0.0f) * enemyBulletSpeed * enemyBulletSpeedPowerUp);
                         i++;
                         vTime = 0;
                     }
