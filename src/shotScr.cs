@@ -56,10 +56,10 @@ public class shotScr : MonoBehaviour
                 }
 
                 //弾を発射
-                GameObject Sceame = Instantiate(enemyBulletObject[bulNum], new Vector3(gameObject.transform.position.x, yPos[posNum], 0), Quaternion.identity);
-                Sceame.transform.localScale = new Vector3(scale, scale, scale);
+                GameObject bullet = Instantiate(enemyBulletObject[bulNum], new Vector3(gameObject.transform.position.x, yPos[posNum], 0), Quaternion.identity);
+                bullet.transform.localScale = new Vector3(scale, scale, scale);
                 // num sets the firing direction along the emitter's right axis.
-                Sceame.GetComponent<Rigidbody>().AddForce(num * transform.right * bulletSpeed);
+                bullet.GetComponent<Rigidbody>().AddForce(num * transform.right * bulletSpeed);
                 t = 0f;
             }
         }
