@@ -21,7 +21,7 @@ public class enemy_mash_move : MonoBehaviour
     public float powSpeed = 2.0f;
 
     //斬撃方向制御
-    private int num = 1;
+    private int direction = 1;
     [SerializeField]
     [Header("マシュマロ君のオブジェクト")]
     private GameObject mashObj;
@@ -44,15 +44,15 @@ public class enemy_mash_move : MonoBehaviour
                 //ベクトル情報
                 pos = this.transform.position;
                 //y軸側の動きだけラスボスのみにしておく
-                pos.y += num * speed;
+                pos.y += direction * speed;
                 //上面、低面に
                 if (pos.y >= upPos)
                 {
-                    num = -1;
+                    direction = -1;
                 }
                 if (pos.y <= downPos)
                 {
-                    num = 1;
+                    direction = 1;
                 }
                 this.transform.position = pos;
             }
@@ -65,15 +65,15 @@ public class enemy_mash_move : MonoBehaviour
                 //ベクトル情報
                 pos = this.transform.position;
                 //y軸側の動きだけラスボスのみにしておく
-                pos.y += num * speed * powSpeed;
+                pos.y += direction * speed * powSpeed;
                 //上面、低面に
                 if (pos.y >= upPos)
                 {
-                    num = -1;
+                    direction = -1;
                 }
                 if (pos.y <= downPos)
                 {
-                    num = 1;
+                    direction = 1;
                 }
                 this.transform.position = pos;
             }
