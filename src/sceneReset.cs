@@ -8,7 +8,7 @@ public class sceneReset : MonoBehaviour
     private float t;
     [SerializeField] 
     private float time;
-    private bool flag;
+    private bool loadFlag;
 
     public void Onclick()
     {
@@ -33,10 +33,10 @@ public class sceneReset : MonoBehaviour
             t += Time.deltaTime;
         }
 
-        // flag keeps the load from being requested again.
-        if (t > time && !flag)
+        // loadFlag keeps the load from being requested again.
+        if (t > time && !loadFlag)
         {
-            flag = true;
+            loadFlag = true;
             SceneManager.LoadScene(0);
         }        
     }
