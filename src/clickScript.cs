@@ -13,7 +13,7 @@ public class clickScript : MonoBehaviour
 
     public Vector3 movePosition;
 
-    string clickedGameObject;
+    string clickedTag;
 
     string clickedName;
 
@@ -56,7 +56,7 @@ public class clickScript : MonoBehaviour
     {
         Time.timeScale = 1;
 
-        clickedGameObject = "Untagged";
+        clickedTag = "Untagged";
         cautionText.color = Color.clear;
     }
 
@@ -72,11 +72,11 @@ public class clickScript : MonoBehaviour
             RaycastHit hit = new RaycastHit();
 
             // A click whose ray hits nothing places nothing.
-            clickedGameObject = clickedName = null;
+            clickedTag = clickedName = null;
             if (Physics.Raycast(ray, out hit))
             {
 
-                clickedGameObject = hit.collider.gameObject.tag;
+                clickedTag = hit.collider.gameObject.tag;
                 clickedName = hit.collider.gameObject.name;
 
                 clickPosition = Input.mousePosition;
@@ -84,7 +84,7 @@ public class clickScript : MonoBehaviour
 
             }
 
-            if (clickedGameObject != null && clickedGameObject != "sabBullet")
+            if (clickedTag != null && clickedTag != "sabBullet")
             {
                 movePosition = Camera.main.ScreenToWorldPoint(clickPosition);
                 movePosition.z = 0;
@@ -165,7 +165,7 @@ public class clickScript : MonoBehaviour
                 cautionText.text = " ";
                 count = 0;
             }
-                    Debug.Log(clickedGameObject);
+                    Debug.Log(clickedTag);
                     // Restarting t makes the warning fade fully over the time field.
                     t = 0;
         }
