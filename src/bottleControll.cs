@@ -6,19 +6,19 @@ public class bottleControll : MonoBehaviour
     [SerializeField]
     sendBottle sendBottle;
     [SerializeField] float rot;
-    float rPos;
+    float startRot;
     float leftClamp;
     [Header("傾く角度")]
     [SerializeField] float rightClamp;
-    float clampPos;
+    float startRightClamp;
 
     [Header("さかさま角度")] [SerializeField] float reverseClamp;
     [Header("さかさまロット")] [SerializeField] float reverseRot;
     float pos;
     void Start()
     {
-        rPos = rot;
-        clampPos = rightClamp;
+        startRot = rot;
+        startRightClamp = rightClamp;
     }
 
     void FixedUpdate()
@@ -47,8 +47,8 @@ public class bottleControll : MonoBehaviour
             else
             {
                 // Releasing input restores rot and rightClamp and snaps the bottle upright.
-                rot = rPos;
-                rightClamp = clampPos;
+                rot = startRot;
+                rightClamp = startRightClamp;
                 controll.leftMoveFlag = false;
                 controll.rightMoveFlag = false;
                 transform.rotation = Quaternion.identity;
