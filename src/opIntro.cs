@@ -7,7 +7,7 @@ public class opIntro : MonoBehaviour
     [SerializeField] GameObject StoryTextObj;
     [SerializeField] SpriteRenderer storyTextImage;
     [SerializeField] SpriteRenderer backImage;
-    private bool colorFlag;
+    private bool fadeOutFlag;
     [Header("文字フェードするまでの秒数")]
     [SerializeField] float t;
     [Header("文字が消せるようになるまでの秒数")]
@@ -24,7 +24,7 @@ public class opIntro : MonoBehaviour
     void Update()
     {
         time += Time.deltaTime;
-        if (!colorFlag)
+        if (!fadeOutFlag)
         {
             storyTextImage.color = Color.Lerp(Color.clear, Color.white, time / t);
             // Input counts only after clickTime, and mouse buttons alone do not skip.
@@ -36,14 +36,14 @@ public class opIntro : MonoBehaviour
                     !Input.GetMouseButton(1) &&
                     !Input.GetMouseButton(2))
                     {
-                        colorFlag = true;
+                        fadeOutFlag = true;
                         // time is reset so the second phase measures from 0.
                         time = 0;
                     }
                 }
                 if (endTime < time)
                 {
-                    colorFlag = true;
+                    fadeOutFlag = true;
                     time = 0;
                 }
             }
