@@ -20,7 +20,7 @@ public class startResult : MonoBehaviour
     [SerializeField]
     private float time = 2f;
     private float t;
-    private bool inputFlag;
+    private bool loadFlag;
 
 
 
@@ -46,14 +46,14 @@ public class startResult : MonoBehaviour
                 }
             }
             
-            // inputFlag stops the scene load from being requested twice.
-            if(timeScr.finishFlag && !inputFlag)
+            // loadFlag stops the scene load from being requested twice.
+            if(timeScr.finishFlag && !loadFlag)
             {
                 endUI.SetActive(true);
                 if (Input.anyKey && t > time)
                 {
                     endUI.SetActive(false);
-                    inputFlag = true;
+                    loadFlag = true;
                     SceneManager.LoadScene("Scenes/Stage51");
                 }
             }
