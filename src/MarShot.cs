@@ -18,7 +18,7 @@ public class marShot : MonoBehaviour
     [SerializeField]    
     private float[] bulletTime = new float[20];
 
-    private bool inputFlag;
+    private bool levelUpFlag;
 
     public int level;
 
@@ -34,14 +34,14 @@ public class marShot : MonoBehaviour
             time += Time.deltaTime;
 
             // level stops at the last entry of the tables.
-            if (level < t.Length - 1 && time > t[level] && !inputFlag)
+            if (level < t.Length - 1 && time > t[level] && !levelUpFlag)
             {
                 level++;
-                inputFlag = true;
+                levelUpFlag = true;
             }
             else
             {
-                inputFlag = false;
+                levelUpFlag = false;
                 ShotLevel();                
             }
         }
