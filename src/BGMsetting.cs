@@ -11,7 +11,7 @@ public class BGMsetting : MonoBehaviour
     [Header("音源")] [SerializeField] AudioSource audioSurce;
     [SerializeField] controll controll;
 
-    bool audioFlag;
+    bool soundOff;
     bool inputFlag;
     // Start is called before the first frame update
     void Start()
@@ -28,7 +28,7 @@ public class BGMsetting : MonoBehaviour
             if (!inputFlag)
             {
                 inputFlag = true;
-                audioFlag = !audioFlag;
+                soundOff = !soundOff;
             }
         }
         else
@@ -36,7 +36,7 @@ public class BGMsetting : MonoBehaviour
             inputFlag = false;
         }
         // Sets global listener volume, muting all audio in the scene.
-        if (!audioFlag)
+        if (!soundOff)
         {
             AudioListener.volume = 1f;
         }

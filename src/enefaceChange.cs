@@ -6,7 +6,7 @@ public class enefaceChange : MonoBehaviour{
       [SerializeField] float time;
       [SerializeField] float time2;
       float t;
-      bool tFlag;
+      bool flashOn;
       [SerializeField] int lp1;
       [SerializeField] Color c0;
       [SerializeField] Color c1;[SerializeField] Color c2;
@@ -22,12 +22,12 @@ public class enefaceChange : MonoBehaviour{
         // The timer only advances while the boss is powered up and the game is running, so the
         // flash is frozen at other times.
         if(Gamemanager.instance.bossPowerUpFlag && Gamemanager.instance.gameState)t +=Time.deltaTime;
-        // tFlag toggles every `time` seconds, and that toggling makes the blink.
+        // flashOn toggles every `time` seconds, and that toggling makes the blink.
         if(time < t){
-            tFlag = !tFlag;
+            flashOn = !flashOn;
             t=0f;
             }
-        if(tFlag)
+        if(flashOn)
         {
             // At or below lp1 life, the flash uses c2 and the period switches to time2 for good.
             if(Gamemanager.instance.bossLife <= lp1){

@@ -46,9 +46,9 @@ public class enemy_shot : MonoBehaviour
                     bTimeAsobi = Random.Range(-enemyBulletTimeAsobi, enemyBulletTimeAsobi);
                     time = 0;
                     shotEffectScr.ShotEffe();
-                    GameObject b = Instantiate(enemyBulletObject, transform.position, Quaternion.identity);
-                    Rigidbody r = b.GetComponent<Rigidbody>();
-                    r.AddForce(direction * transform.right * enemyBulletSpeed);
+                    GameObject bullet = Instantiate(enemyBulletObject, transform.position, Quaternion.identity);
+                    Rigidbody rb = bullet.GetComponent<Rigidbody>();
+                    rb.AddForce(direction * transform.right * enemyBulletSpeed);
                 }
             }
             //ビームを撃つ間隔がレベル2のとき
@@ -59,17 +59,17 @@ public class enemy_shot : MonoBehaviour
                 bTimeAsobi = Random.Range(0.0f, enemyBulletTimeAsobi);
                 time = 0;
                 shotEffectScr.ShotEffe();
-                GameObject b1 = Instantiate(enemyBulletObject, new Vector3(transform.position.x, transform.position.y + 1.0f, transform.position.z), Quaternion.identity);
-                Rigidbody r1 = b1.GetComponent<Rigidbody>();
-                r1.AddForce(direction * transform.right * (enemyBulletSpeed + enemyBulletSpeedPowerUp));
-                GameObject b2 = Instantiate(enemyBulletObject, transform.position, Quaternion.identity);
-                Rigidbody r2 = b2.GetComponent<Rigidbody>();
-                b2.GetComponent<AudioSource>().volume = 0.0f;
-                r2.AddForce(direction * transform.right * (enemyBulletSpeed + enemyBulletSpeedPowerUp));
-                GameObject b3 = Instantiate(enemyBulletObject, new Vector3(transform.position.x, transform.position.y - 1.0f, transform.position.z), Quaternion.identity);
-                Rigidbody r3 = b3.GetComponent<Rigidbody>();
-                b3.GetComponent<AudioSource>().volume = 0.0f;
-                r3.AddForce(direction * transform.right * (enemyBulletSpeed + enemyBulletSpeedPowerUp));
+                GameObject upperBullet = Instantiate(enemyBulletObject, new Vector3(transform.position.x, transform.position.y + 1.0f, transform.position.z), Quaternion.identity);
+                Rigidbody upperRb = upperBullet.GetComponent<Rigidbody>();
+                upperRb.AddForce(direction * transform.right * (enemyBulletSpeed + enemyBulletSpeedPowerUp));
+                GameObject middleBullet = Instantiate(enemyBulletObject, transform.position, Quaternion.identity);
+                Rigidbody middleRb = middleBullet.GetComponent<Rigidbody>();
+                middleBullet.GetComponent<AudioSource>().volume = 0.0f;
+                middleRb.AddForce(direction * transform.right * (enemyBulletSpeed + enemyBulletSpeedPowerUp));
+                GameObject lowerBullet = Instantiate(enemyBulletObject, new Vector3(transform.position.x, transform.position.y - 1.0f, transform.position.z), Quaternion.identity);
+                Rigidbody lowerRb = lowerBullet.GetComponent<Rigidbody>();
+                lowerBullet.GetComponent<AudioSource>().volume = 0.0f;
+                lowerRb.AddForce(direction * transform.right * (enemyBulletSpeed + enemyBulletSpeedPowerUp));
             }
         }
     }
