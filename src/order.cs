@@ -42,7 +42,7 @@ public class order : MonoBehaviour
       if (!inputFlag)
       {
         inputFlag = true;
-        StartCoroutine(ar());
+        StartCoroutine(SendOrder());
       }
     }
 
@@ -52,7 +52,7 @@ public class order : MonoBehaviour
     }
   }
 
-	IEnumerator ar()
+	IEnumerator SendOrder()
 	{
     orderObj.transform.DOMove(sendPos, sendTime)
       .SetEase(Ease.InBack);
@@ -63,10 +63,10 @@ public class order : MonoBehaviour
     // Waits the tween length so the snap back follows the slide's end.
     yield return new WaitForSeconds(sendTime);
 
-    yield return StartCoroutine(at());
+    yield return StartCoroutine(ResetOrder());
   }
 
-  IEnumerator at()
+  IEnumerator ResetOrder()
   {
     orderObj.transform.position = orderPos;
 
