@@ -25,8 +25,6 @@ namespace UnityEngine
         internal static string pendingScene;
         static float fixedAccumulator;
 
-        /// <summary>Messages the scripts wrote with Debug.Log.</summary>
-        public static readonly List<string> log = new List<string>();
         /// <summary>Exceptions a script threw; with throwErrors off they are kept here and the frame goes on, as in Unity.</summary>
         public static readonly List<Exception> errors = new List<Exception>();
         public static bool throwErrors = true;
@@ -40,7 +38,7 @@ namespace UnityEngine
         public static void Reset()
         {
             objects.Clear(); destroyQueue.Clear(); coroutines.Clear(); invokes.Clear(); tickers.Clear();
-            log.Clear(); errors.Clear(); pendingScene = null; fixedAccumulator = 0;
+            errors.Clear(); pendingScene = null; fixedAccumulator = 0;
             Time.timeScale = 1f; Time.time = Time.unscaledTime = Time.deltaTime = Time.unscaledDeltaTime = 0; Time.frameCount = 0;
             Input.Clear();
             SceneManager.Reset();
@@ -366,7 +364,6 @@ namespace UnityEngine
             float until => Time.time < until,
             Coroutine other => !other.done,
             Func<bool> keepWaiting => keepWaiting(),
-            CustomWait w => w.keepWaiting(),
             _ => false,
         };
 
@@ -389,12 +386,5 @@ namespace UnityEngine
                 if (!i.owner.destroyed) Call(() => FindMethod(i.owner.GetType(), i.method, 0)?.Invoke(i.owner, null));
             }
         }
-    }
-
-    /// <summary>A yield instruction that waits while its condition holds (the stand-in's tweens use it).</summary>
-    public class CustomWait : YieldInstruction
-    {
-        internal Func<bool> keepWaiting;
-        public CustomWait(Func<bool> keepWaiting) { this.keepWaiting = keepWaiting; }
     }
 }

@@ -129,8 +129,7 @@ namespace UnityEngine
             }
             return Host.SceneObjects().FirstOrDefault(g => g.name == name && g.activeInHierarchy);
         }
-        public static GameObject FindWithTag(string tag) => FindGameObjectWithTag(tag);
-        public static GameObject FindGameObjectWithTag(string tag) => Host.SceneObjects().FirstOrDefault(g => g.tag == tag && g.activeInHierarchy);
+        public static GameObject FindWithTag(string tag) => Host.SceneObjects().FirstOrDefault(g => g.tag == tag && g.activeInHierarchy);
     }
 
     public class Component : Object
@@ -283,7 +282,7 @@ namespace UnityEngine
 
     public static class Debug
     {
-        public static void Log(object message) => Host.log.Add(message?.ToString());
+        public static void Log(object message) { }
     }
 
     public class YieldInstruction { }
